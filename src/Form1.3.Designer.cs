@@ -1,0 +1,839 @@
+using System;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace リンク切れカッター
+{
+    public partial class Form1 : global::System.Windows.Forms.Form
+    {
+        private void BackgroundWorker2_RunWorkerCompleted(object sender, global::System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            if (Conversions.ToBoolean(Conversions.ToBoolean(ListBox1.Items.Count == 0) | cancelB))
+            {
+                Label18.Text += "*";
+                return;
+            }
+
+            Application.DoEvents();
+            if (canceled)
+            {
+                BackgroundWorker1.CancelAsync();
+                BackgroundWorker2.CancelAsync();
+                BackgroundWorker3.CancelAsync();
+                Label18.Text = "****";
+                return;
+            }
+
+            if (Conversions.ToBoolean(hanteiB) & Operators.CompareString(Conversions.ToString(dataB[2]), "404", false) == 0)
+            {
+                if (RadioButton4.Checked)
+                {
+                    My.MyProject.Computer.FileSystem.DeleteFile(TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + Conversions.ToString(dataB[0]), global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
+                }
+                else
+                {
+                    ListBox2.Items.Add(dataB[0]);
+                }
+            }
+
+            if (ListBox1.Items.Count != 0)
+            {
+                ListBox1.Items.Remove(dataB[0]);
+                if (ListBox1.Items.Count != 0)
+                {
+                Bar2.Value = checked(Bar2.Value + 1);
+                }
+                Label4.Text = Conversions.ToString(ListBox1.Items.Count);
+                Label5.Text = Conversions.ToString(ListBox2.Items.Count);
+                BackgroundWorker2.RunWorkerAsync(50);
+            }
+        }
+
+        private void BackgroundWorker3_DoWork(object sender, global::System.ComponentModel.DoWorkEventArgs e)
+        {
+            global::System.Net.WebRequest.DefaultWebProxy = null;
+
+            if (ListBox1.Items.Count == 0)
+            {
+                cancelC = true;
+                BackgroundWorker3.CancelAsync();
+                return;
+            }
+
+            dataC[0] = "";
+            dataC[1] = "";
+            dataC[2] = "";
+
+            int testA = 0;
+            do
+            {
+                if (Conversions.ToBoolean(ListBox1.Items.Count > testA))
+                {
+                }
+                else
+                {
+                    break;
+                }
+
+                if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox1.Items[testA], dataA[0], false), Operators.CompareObjectNotEqual(ListBox1.Items[testA], dataB[0], false))))
+                {
+                    dataC[0] = Conversions.ToString(ListBox1.Items[testA]);
+                    break;
+                }
+
+                checked
+                {
+                    ++testA;
+                }
+            }
+            while (testA <= 2);
+
+            if (Strings.Len(dataC[0]) == 0)
+            {
+                cancelC = true;
+                BackgroundWorker3.CancelAsync();
+                return;
+            }
+
+            byte testB;
+
+            string aloc = TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + dataC[0];
+            var tempAaloc = new System.IO.StreamReader(aloc);
+            string testC = "";
+            while (tempAaloc.Peek() > -1)
+            {
+                testC = tempAaloc.ReadLine();
+                if (Operators.CompareString(testC.Substring(0, 4), "URL=", false) == 0) { break; }
+            }
+            tempAaloc.Close();
+            testB = checked((byte)testC.IndexOf("="));
+            checked { dataC[1] = testC.Substring(testB + 1, testC.Length - testB - 1); }
+
+            global::System.Net.HttpWebRequest aloc2 = (global::System.Net.HttpWebRequest)global::System.Net.WebRequest.Create(Conversions.ToString(dataC[1]));
+            global::System.Net.HttpWebResponse response = null;
+            try
+            {
+                response = (global::System.Net.HttpWebResponse)aloc2.GetResponse();
+                hanteiC = false;
+            }
+            catch (global::System.Net.WebException ex)
+            {
+                {
+                    var withBlock = ex;
+                    if (response is null)
+                    {
+                        hanteiC = true;
+                        if (withBlock.Status == global::System.Net.WebExceptionStatus.ProtocolError)
+                        {
+                            global::System.Net.HttpWebResponse errorResp = (global::System.Net.HttpWebResponse)withBlock.Response;
+                            dataC[2] = Conversions.ToString((int)errorResp.StatusCode);
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                if (response != null)
+                {
+                    response.Close();
+                    hanteiC = false;
+                }
+            }
+
+            BackgroundWorker3.CancelAsync();
+        }
+
+        private void BackgroundWorker3_RunWorkerCompleted(object sender, global::System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            if (Conversions.ToBoolean(Conversions.ToBoolean(ListBox1.Items.Count == 0) | cancelC))
+            {
+                Label18.Text += "*";
+                return;
+            }
+
+            Application.DoEvents();
+            if (canceled)
+            {
+                BackgroundWorker1.CancelAsync();
+                BackgroundWorker2.CancelAsync();
+                BackgroundWorker3.CancelAsync();
+                Label18.Text = "****";
+                return;
+            }
+
+            if (Conversions.ToBoolean(hanteiC) & Operators.CompareString(Conversions.ToString(dataC[2]), "404", false) == 0)
+            {
+                if (RadioButton4.Checked)
+                {
+                    My.MyProject.Computer.FileSystem.DeleteFile(TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + Conversions.ToString(dataC[0]), global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
+                }
+                else
+                {
+                    ListBox2.Items.Add(dataC[0]);
+                }
+            }
+
+            if (ListBox1.Items.Count != 0)
+            {
+                ListBox1.Items.Remove(dataC[0]);
+                if (ListBox1.Items.Count != 0)
+                {
+                Bar2.Value = checked(Bar2.Value + 1);
+                }
+                Label4.Text = Conversions.ToString(ListBox1.Items.Count);
+                Label5.Text = Conversions.ToString(ListBox2.Items.Count);
+                BackgroundWorker3.RunWorkerAsync(50);
+            }
+        }
+
+        private void Button1_Click(object sender, global::System.EventArgs e)
+        {
+            global::System.Net.WebRequest.DefaultWebProxy = null;
+
+            Bar2.Maximum = ListBox1.Items.Count;
+            Bar2.Value = 0;
+            TextBox2.Text = "";
+            TextBox3.Text = "";
+            Cursor = Cursors.WaitCursor;
+            teisi.Enabled = true;
+            canceled = false;
+            Button1.Enabled = false;
+            GroupBox1.Enabled = false;
+            TreeView1.Enabled = false;
+            GroupBox2.Enabled = false;
+            ListBox1.Enabled = false;
+            ListBox2.Enabled = false;
+            Application.DoEvents();
+            Label18.Text = "*";
+            cancelA = false;
+            cancelB = false;
+            cancelC = false;
+            BackgroundWorker1.RunWorkerAsync(50);
+            BackgroundWorker2.RunWorkerAsync(50);
+            BackgroundWorker3.RunWorkerAsync(50);
+        }
+
+        private void Label18_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (Operators.CompareString(Label18.Text, "****", false) == 0)
+            {
+                GroupBox1.Enabled = true;
+                TreeView1.Enabled = true;
+                GroupBox2.Enabled = true;
+                ListBox1.Enabled = true;
+                ListBox2.Enabled = true;
+                if (ListBox2.Items.Count != 0)
+                {
+                    Button5.Enabled = true;
+                    Button3.Enabled = true;
+                    Button7.Enabled = true;
+                    Button18.Enabled = true;
+                }
+                else
+                {
+                    Button5.Enabled = false;
+                    Button3.Enabled = false;
+                    Button7.Enabled = false;
+                    Button18.Enabled = false;
+                }
+                Button1.Enabled = true;
+                Bar2.Value = 0;
+                chekurl.Text = "";
+                teisi.Enabled = false;
+                Cursor = Cursors.Default;
+                global::System.Media.SystemSounds.Asterisk.Play();
+                if (RadioButton6.Checked)
+                {
+                    Close();
+                }
+
+                if (RadioButton5.Checked)
+                {
+                    global::System.Diagnostics.Process p;
+                    global::System.Diagnostics.ProcessStartInfo info = new global::System.Diagnostics.ProcessStartInfo();
+                    info.FileName = "shutdown.exe";
+                    info.Arguments = "-s";
+                    p = global::System.Diagnostics.Process.Start(info);
+                }
+            }
+        }
+
+        private void Form1_Load(object sender, global::System.EventArgs e)
+        {
+            MaximumSize = MinimumSize;
+
+            if (!global::System.IO.Directory.Exists(Conversions.ToString(DefDir)))
+                global::System.IO.Directory.CreateDirectory(Conversions.ToString(DefDir));
+
+            if (ToolStripButton2.BackColor == Color.PeachPuff)
+            {
+                Panel2.Visible = false;
+                ToolStripButton1.Visible = false;
+                string stbA = Environment.GetFolderPath(global::System.Environment.SpecialFolder.Favorites);
+                TextBox1.Text = stbA.Substring(0, stbA.LastIndexOf("\\")) + "\\";
+
+                string aloc = TextBox1.Text + TreeView1.Nodes[0].Name;
+                var aloc2 = new global::System.IO.DirectoryInfo(aloc);
+                var directories = aloc2.GetDirectories();
+                {
+                    int i = 0;
+                    for (;
+                        i < directories.Length;
+                        i += 1)
+                    {
+                        var di = directories[i];
+                        TreeView1.Nodes[0].Nodes.Add(di.ToString(), di.ToString());
+                    }
+                }
+                TreeView1.SelectedNode = TreeView1.Nodes[0];
+                TreeView1.SelectedNode.Expand();
+            }
+            else
+            {
+                Panel2.Visible = true;
+                ToolStripButton1.Visible = true;
+            }
+
+            if (global::System.IO.File.Exists(settxt))
+            {
+                var reader = new global::System.IO.StreamReader(settxt, global::System.Text.Encoding.GetEncoding(65001));
+                ComboBox2.Text = reader.ReadLine();
+                reader.Close();
+            }
+            else
+            {
+                BackgroundWorker7.RunWorkerAsync();
+            }
+        }
+
+        private void TreeView2_AfterSelect(object sender, global::System.Windows.Forms.TreeViewEventArgs e)
+        {
+            string aloc = TextBox1.Text;
+            var aloc2 = new global::System.IO.DirectoryInfo(aloc + e.Node.FullPath + "\\");
+            var directories = aloc2.GetDirectories();
+            {
+                int i = 0;
+                for (;
+                    i < directories.Length;
+                    i += 1)
+                {
+                    var di = directories[i];
+                    if (!e.Node.Nodes.ContainsKey(di.Name))
+                    {
+                        e.Node.Nodes.Add(di.Name, di.Name);
+                    }
+                }
+            }
+
+            TreeView1.SelectedNode.Expand();
+        }
+
+        private void TreeView1_AfterCheck(object sender, global::System.Windows.Forms.TreeViewEventArgs e)
+        {
+            if (Operators.CompareString(test.Text, "*", false) == 0)
+                return;
+            Cursor = Cursors.WaitCursor;
+            TextBox2.Text = "";
+            TextBox3.Text = "";
+            ListBox1.Items.Clear();
+            ListBox1.Visible = false;
+            string aloc = TextBox1.Text + TreeView1.Nodes[0].Text + "\\";
+
+            if (TreeView1.Nodes[0].Checked)
+            {
+                {
+                    int i = 0;
+                    var loopTo = global::System.IO.Directory.GetFiles(aloc, "*.url");
+                    for (;
+                        i < loopTo.Length;
+                        i += 1)
+                    {
+                        var file = loopTo[i];
+                        ListBox1.Items.Add(file.Replace(aloc, ""));
+                    }
+                }
+            }
+
+            byte itA;
+            string itB;
+            byte itB2;
+            string itC;
+            byte itC2;
+            string itC3;
+
+            if (TreeView1.Nodes[0].IsExpanded)
+            {
+                itA = 0;
+                byte loopTo1 = checked((byte)TreeView1.Nodes[0].LastNode.Index);
+                for (; itA <= loopTo1; itA = checked((byte)(itA + 1)))
+                {
+                    if (TreeView1.Nodes[0].Nodes[itA].Checked)
+                    {
+                        itB = TreeView1.Nodes[0].Nodes[itA].Text;
+                        int i = 0;
+                        var loopTo2 = global::System.IO.Directory.GetFiles(aloc + itB + "\\", "*.url");
+                        for (;
+                            i < loopTo2.Length;
+                            i += 1)
+                        {
+                            var file = loopTo2[i];
+                            ListBox1.Items.Add(file.Replace(aloc, ""));
+                        }
+                    }
+
+                    if (TreeView1.Nodes[0].Nodes[itA].IsExpanded)
+                    {
+                        itB2 = 0;
+                        byte loopTo3 = checked((byte)TreeView1.Nodes[0].Nodes[itA].LastNode.Index);
+                        for (; itB2 <= loopTo3; itB2 = checked((byte)(itB2 + 1)))
+                        {
+                            if (TreeView1.Nodes[0].Nodes[itA].Nodes[itB2].Checked)
+                            {
+                                itC = TreeView1.Nodes[0].Nodes[itA].Text + "\\" + TreeView1.Nodes[0].Nodes[itA].Nodes[itB2].Text;
+                                int i = 0;
+                                var loopTo4 = global::System.IO.Directory.GetFiles(aloc + itC + "\\", "*.url");
+                                for (;
+                                    i < loopTo4.Length;
+                                    i += 1)
+                                {
+                                    var file = loopTo4[i];
+                                    ListBox1.Items.Add(file.Replace(aloc, ""));
+                                }
+                            }
+
+                            if (TreeView1.Nodes[0].Nodes[itA].Nodes[itB2].IsExpanded)
+                            {
+                                itC2 = 0;
+                                byte loopTo5 = checked((byte)TreeView1.Nodes[0].Nodes[itA].Nodes[itB2].LastNode.Index);
+                                for (; itC2 <= loopTo5; itC2 = checked((byte)(itC2 + 1)))
+                                {
+                                    if (TreeView1.Nodes[0].Nodes[itA].Nodes[itB2].Nodes[itC2].Checked)
+                                    {
+                                        itC3 = TreeView1.Nodes[0].Nodes[itA].Text + "\\" + TreeView1.Nodes[0].Nodes[itA].Nodes[itB2].Text + "\\" + TreeView1.Nodes[0].Nodes[itA].Nodes[itB2].Nodes[itC2].Text;
+                                        int i = 0;
+                                        var loopTo6 = global::System.IO.Directory.GetFiles(aloc + itC3 + "\\", "*.url");
+                                        for (;
+                                            i < loopTo6.Length;
+                                            i += 1)
+                                        {
+                                            var file = loopTo6[i];
+                                            ListBox1.Items.Add(file.Replace(aloc, ""));
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+
+            ListBox1.Visible = true;
+            Label4.Text = Conversions.ToString(ListBox1.Items.Count);
+            if (ListBox1.Items.Count > 0)
+            {
+                Button1.Enabled = true;
+                Button4.Enabled = true;
+            }
+            else
+            {
+                Button1.Enabled = false;
+                Button4.Enabled = false;
+            }
+
+            Cursor = Cursors.Default;
+        }
+
+        private void Button3_Click(object sender, global::System.EventArgs e)
+        {
+            var loopTo = checked(ListBox2.Items.Count - 1);
+            i = 0;
+            for (;
+                i <= loopTo;
+                i += 1)
+            {
+                ListBox2.SelectedIndex = i;
+            }
+        }
+
+        private void Button5_Click(object sender, global::System.EventArgs e)
+        {
+            ListBox2.SelectedItem = null;
+        }
+
+        private void Button6_Click(object sender, global::System.EventArgs e)
+        {
+            if (MessageBox.Show("ショートカットを削除しますか？", "選択", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                Bar2.Maximum = ListBox2.SelectedItems.Count;
+                Bar2.Value = 0;
+                Cursor = Cursors.WaitCursor;
+                teisi.Enabled = true;
+                canceled = false;
+                Button6.Enabled = false;
+                ListBox2.Enabled = false;
+                Button5.Enabled = false;
+                Button3.Enabled = false;
+                Button7.Enabled = false;
+                Button18.Enabled = false;
+                GroupBox1.Enabled = false;
+                TreeView1.Enabled = false;
+                GroupBox2.Enabled = false;
+                ListBox1.Enabled = false;
+                var loopTo = checked(ListBox2.SelectedItems.Count - 1);
+                i = 0;
+                for (;
+                    i <= loopTo;
+                    i += 1)
+                {
+                    My.MyProject.Computer.FileSystem.DeleteFile(Conversions.ToString(Operators.ConcatenateObject(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", ListBox2.SelectedItem)), global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
+                    ListBox2.Items.Remove(RuntimeHelpers.GetObjectValue(ListBox2.SelectedItem));
+                    Bar2.Value = checked(Bar2.Value + 1);
+                    Label5.Text = Conversions.ToString(ListBox2.Items.Count);
+                    if (canceled)
+                    {
+                        MessageBox.Show(this, "処理を中断しました！");
+                        break;
+                    }
+                }
+
+                Button6.Enabled = true;
+                Bar2.Value = 0;
+                teisi.Enabled = false;
+                Cursor = Cursors.Default;
+                ListBox2.Enabled = true;
+                GroupBox1.Enabled = true;
+                TreeView1.Enabled = true;
+                GroupBox2.Enabled = true;
+                ListBox1.Enabled = true;
+                if (ListBox2.Items.Count != 0)
+                {
+                    Button5.Enabled = true;
+                    Button3.Enabled = true;
+                    Button7.Enabled = true;
+                    Button18.Enabled = true;
+                }
+            }
+        }
+
+        private void teisi_Click(object sender, global::System.EventArgs e)
+        {
+            canceled = true;
+        }
+
+        private void RadioButton2_CheckedChanged(object sender, global::System.EventArgs e)
+        {
+            test.Text = "*";
+            TextBox2.Text = "";
+            TextBox3.Text = "";
+            Cursor = Cursors.WaitCursor;
+            ListBox1.Items.Clear();
+            if (RadioButton1.Checked)
+            {
+                TreeView1.CheckBoxes = false;
+                string aloc = TextBox1.Text + TreeView1.Nodes[0].Text + "\\";
+                ListBox1.Visible = false;
+                {
+                    int i = 0;
+                    var loopTo = global::System.IO.Directory.GetFiles(aloc, "*.url", global::System.IO.SearchOption.AllDirectories);
+                    for (;
+                        i < loopTo.Length;
+                        i += 1)
+                    {
+                        var file = loopTo[i];
+                        ListBox1.Items.Add(file.Replace(aloc, ""));
+                    }
+                }
+                ListBox1.Visible = true;
+            }
+            else
+            {
+                TreeView1.CheckBoxes = false;
+                TreeView1.CheckBoxes = true;
+            }
+
+            Label4.Text = Conversions.ToString(ListBox1.Items.Count);
+            if (ListBox1.Items.Count != 0)
+            {
+                Button1.Enabled = true;
+                Button4.Enabled = true;
+            }
+            else
+            {
+                Button1.Enabled = false;
+                Button4.Enabled = false;
+            }
+
+            test.Text = "-";
+            Cursor = Cursors.Default;
+        }
+
+        private void form1_FormClosed(object sender, global::System.Windows.Forms.FormClosedEventArgs e)
+        {
+            if (CheckBox1.Checked)
+            {
+                string alocB;
+                string alocA = Environment.GetFolderPath(global::System.Environment.SpecialFolder.Favorites);
+                TextBox1.Text = alocA.Substring(0, alocA.LastIndexOf("\\")) + "\\";
+                var loopTo = global::System.IO.Directory.GetDirectories(TextBox1.Text + TreeView1.Nodes[0].Text, "*", global::System.IO.SearchOption.AllDirectories);
+                foreach (var dirA in loopTo)
+                {
+                    alocB = dirA;
+                    var dirInfo = new global::System.IO.DirectoryInfo(alocB);
+                    long i = GetDirectorySize(dirInfo);
+                    if (i == 0L)
+                    {
+                        My.MyProject.Computer.FileSystem.DeleteDirectory(alocB, global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
+                    }
+                }
+            }
+
+            var writer = new global::System.IO.StreamWriter(settxt, false, global::System.Text.Encoding.GetEncoding(65001));
+            writer.WriteLine(ComboBox2.Text);
+            writer.Close();
+        }
+
+        public static long GetDirectorySize(global::System.IO.DirectoryInfo dirInfo)
+        {
+            long retA = 0L;
+            var loopTo = dirInfo.GetFiles();
+            foreach (var file in loopTo)
+                {
+                checked
+                {
+                    retA += file.Length;
+                }
+            }
+
+            var dirs = dirInfo.GetDirectories();
+            int i = 0;
+            for (;
+                i < dirs.Length;
+                i += 1)
+            {
+                var dir = dirs[i];
+                checked
+                {
+                    retA += GetDirectorySize(dir);
+                }
+            }
+
+            return retA;
+        }
+
+        private void ListBox2_SelectedIndexChanged(object sender, global::System.EventArgs e)
+        {
+            if (Strings.Len(RuntimeHelpers.GetObjectValue(ListBox2.SelectedItem)) == 0)
+            {
+                Button6.Enabled = false;
+            }
+            else
+            {
+                Button6.Enabled = true;
+            }
+        }
+
+        private void ListBox1_SelectedIndexChanged(object sender, global::System.EventArgs e)
+        {
+            if (GroupBox2.Enabled)
+            {
+                byte stA;
+                if (Strings.Len(RuntimeHelpers.GetObjectValue(ListBox1.SelectedItem)) == 0)
+                {
+                    TextBox2.Text = "";
+                    TextBox3.Text = "";
+                }
+                else
+                {
+                    stA = 0;
+                    if (ListBox1.SelectedItem.ToString().Contains("\\"))
+                    {
+                        string tempA = "\\";
+                        stA = Conversions.ToByte(NewLateBinding.LateGet(ListBox1.SelectedItem, null, "LastIndexOf", new object[] { tempA }, null, null, null));
+                    }
+                    string alocB = checked(ListBox1.SelectedItem.ToString().Substring(stA + 1, ListBox1.SelectedItem.ToString().Length - stA - 5));
+                    TextBox2.Text = alocB;
+                    TextBox3.Text = alocB;
+                }
+            }
+        }
+
+        private void TextBox3_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (TextBox3.Text.Length < 3)
+            {
+                Button2.Enabled = false;
+                return;
+            }
+
+            char[] invalidChars;
+            invalidChars = global::System.IO.Path.GetInvalidFileNameChars();
+            if (TextBox3.Text.IndexOfAny(invalidChars) >= 0)
+            {
+                Button2.Enabled = false;
+                return;
+            }
+
+            Button2.Enabled = true;
+        }
+
+        private void Button2_Click(object sender, global::System.EventArgs e)
+        {
+            int i1A = ListBox1.SelectedIndex;
+            string alocA = TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + Conversions.ToString(ListBox1.SelectedItem);
+            string alocB = alocA.Replace(TextBox2.Text, TextBox3.Text);
+            if (global::System.IO.File.Exists(alocA))
+            {
+                My.MyProject.Computer.FileSystem.MoveFile(alocA, alocB, global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
+                ListBox1.Items[i1A] = alocB.Replace(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", "");
+                TextBox2.Text = TextBox3.Text;
+            }
+        }
+
+        private void ComboBox1_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if (Conversions.ToBoolean(Conversions.ToBoolean(e.KeyChar < '0') | Conversions.ToBoolean(e.KeyChar > '9')) & Operators.CompareString(Conversions.ToString(e.KeyChar), "\b", false) != 0)
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void ComboBox2_SelectedIndexChanged(object sender, global::System.EventArgs e)
+        {
+            if (Strings.Len(ComboBox2.Text) == 0)
+                return;
+            if (ListBox1.Items.Count != 0)
+            {
+                if (Conversions.ToDouble(ComboBox2.Text) * 1d > 14d)
+                {
+                    Button4.Enabled = true;
+                }
+                else
+                {
+                    Button4.Enabled = false;
+                }
+            }
+        }
+
+        private void Button4_Click(object sender, global::System.EventArgs e)
+        {
+            if (MessageBox.Show(ComboBox2.Text + "文字でタイトルカットしますか？", "選択", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                Bar2.Maximum = ListBox1.Items.Count;
+                Bar2.Value = 0;
+                Cursor = Cursors.WaitCursor;
+                GroupBox2.Enabled = false;
+                teisi.Enabled = true;
+                canceled = false;
+                string dblFirstOld;
+                string dblFirstNew;
+                byte stFolder;
+                var loopTo = checked(ListBox1.Items.Count - 1);
+                i = 0;
+                for (;
+                    i <= loopTo;
+                    i += 1)
+                {
+                    ListBox1.SelectedIndex = i;
+                    stFolder = 0;
+                    if (ListBox1.SelectedItem.ToString().Contains("\\"))
+                    {
+                        string tempFoo = "\\";
+                        stFolder = Conversions.ToByte(NewLateBinding.LateGet(ListBox1.SelectedItem, null, "LastIndexOf", new object[] { tempFoo }, null, null, null));
+                    }
+
+                    dblFirstOld = checked(ListBox1.SelectedItem.ToString().Substring(stFolder + 1, ListBox1.SelectedItem.ToString().Length - stFolder - 5));
+
+                    dblFirstNew = dblFirstOld.Replace("<", "＜");
+                    dblFirstNew = dblFirstNew.Replace(">", "＞");
+                    dblFirstNew = dblFirstNew.Replace("*", "＊");
+                    dblFirstNew = dblFirstNew.Replace("?", "？");
+                    dblFirstNew = dblFirstNew.Replace(":", "：");
+                    dblFirstNew = dblFirstNew.Replace("|", "｜");
+                    dblFirstNew = dblFirstNew.Replace("\u00A0", "\u3000");
+                    dblFirstNew = dblFirstNew.Replace("–", "-");
+                    dblFirstNew = dblFirstNew.Replace("〜", "～");
+                    dblFirstNew = dblFirstNew.Replace("≫", "＞＞");
+                    dblFirstNew = dblFirstNew.Replace("≪", "＜＜");
+                    dblFirstNew = dblFirstNew.Replace(Label21.Text, "＜＜");
+                    dblFirstNew = dblFirstNew.Replace(Label22.Text, "＞＞");
+                    string stFileBefore = TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + Conversions.ToString(ListBox1.SelectedItem);
+                    string stFileAfter = "";
+                    if (Conversions.ToDouble(dblFirstOld.Length) > Conversions.ToDouble(ComboBox2.Text) * 1d)
+                    {
+                        stFileAfter = stFileBefore.Replace(dblFirstOld, dblFirstNew.Substring(0, checked((int)Math.Round(Conversions.ToDouble(ComboBox2.Text) * 1d))));
+                        My.MyProject.Computer.FileSystem.MoveFile(stFileBefore, stFileAfter, global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
+                        ListBox1.Items[i] = stFileAfter.Replace(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", "");
+                    }
+                    else
+                    {
+                        if (Operators.CompareString(dblFirstOld, dblFirstNew, false) != 0)
+                        {
+                            stFileAfter = stFileBefore.Replace(dblFirstOld, dblFirstNew);
+                            My.MyProject.Computer.FileSystem.MoveFile(stFileBefore, stFileAfter, global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
+                            ListBox1.Items[i] = stFileAfter.Replace(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", "");
+                        }
+                    }
+
+                    Bar2.Value = i;
+                    Application.DoEvents();
+                    if (canceled)
+                    {
+                        MessageBox.Show(this, "処理を中断しました！");
+                        break;
+                    }
+                }
+
+                Bar2.Value = 0;
+                Cursor = Cursors.Default;
+                GroupBox2.Enabled = true;
+                teisi.Enabled = false;
+            }
+        }
+
+        private void Button7_Click(object sender, global::System.EventArgs e)
+        {
+            if (ListBox2.Items.Count != 0)
+            {
+                global::System.IO.StreamWriter w;
+                string filename;
+                {
+                    var withBlock = SaveFileDialog1;
+                    withBlock.RestoreDirectory = true;
+                    withBlock.OverwritePrompt = true;
+                    withBlock.Filter = "テキストファイル（*.txt）|*.txt|すべてのファイル（*.*）|*.*";
+                }
+
+                var result = SaveFileDialog1.ShowDialog();
+                if (result == DialogResult.OK)
+                {
+                    filename = global::System.IO.Path.GetFullPath(SaveFileDialog1.FileName);
+                    w = global::System.IO.File.CreateText(filename);
+
+                    var loopTo = checked(ListBox2.Items.Count - 1);
+                    i = 0;
+                    for (;
+                        i <= loopTo;
+                        i += 1)
+                    {
+                        byte stC;
+                        string stCfileA, stCfileB;
+                        stCfileA = Conversions.ToString(Operators.ConcatenateObject(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", ListBox2.Items[i]));
+                        var dril = new global::System.IO.StreamReader(stCfileA);
+                        dami = dril.ReadLine();
+                        dami = dril.ReadLine();
+                        stC = checked(Conversions.ToByte(dami.IndexOf("=")));
+                        stCfileB = dami.Substring(stC + 1, dami.Length - stC - 1);
+                        dril.Close();
+                        w.WriteLine(stCfileB);
+                    }
+
+                    w.Close();
+                }
+            }
+        }
+    }
+
+}
