@@ -738,4 +738,11 @@ public partial class Form1 : Form
         }
         BackgroundWorker2.CancelAsync();
     }
+
+    private void BackgroundWorker7_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+    {
+        System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(settxt, false, System.Text.Encoding.GetEncoding(65001));
+        streamWriter.WriteLine(ComboBox2.Text);
+        streamWriter.Close();
+    }
 }

@@ -5,7 +5,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace リンク切れカッター
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
         virtual internal System.Windows.Forms.TreeView TreeView1 {
@@ -402,13 +401,11 @@ namespace リンク切れカッター
                 if (_ComboBox2 != null) {
                     _ComboBox2.TextChanged -= ComboBox2_SelectedIndexChanged;
                     _ComboBox2.KeyPress -= ComboBox1_KeyPress;
-                    _ComboBox2.KeyPress -= ComboBox2_KeyPress;
                 }
                 _ComboBox2 = value;
                 if (_ComboBox2 != null) {
                     _ComboBox2.TextChanged += ComboBox2_SelectedIndexChanged;
                     _ComboBox2.KeyPress += ComboBox1_KeyPress;
-                    _ComboBox2.KeyPress += ComboBox2_KeyPress;
                 }
             }
         }

@@ -272,7 +272,7 @@ namespace リンク切れカッター
             {
                 Panel2.Visible = false;
                 ToolStripButton1.Visible = false;
-                string stbA = Environment.GetFolderPath(global::System.Environment.SpecialFolder.Favorites);
+                string stbA = FavoritesFolder();
                 TextBox1.Text = stbA.Substring(0, stbA.LastIndexOf("\\")) + "\\";
 
                 string aloc = TextBox1.Text + TreeView1.Nodes[0].Name;
@@ -285,7 +285,7 @@ namespace リンク切れカッター
                         i += 1)
                     {
                         var di = directories[i];
-                        TreeView1.Nodes[0].Nodes.Add(di.ToString(), di.ToString());
+                        TreeView1.Nodes[0].Nodes.Add(di.Name, di.Name);
                     }
                 }
                 TreeView1.SelectedNode = TreeView1.Nodes[0];
@@ -307,6 +307,15 @@ namespace リンク切れカッター
             {
                 BackgroundWorker7.RunWorkerAsync();
             }
+        }
+
+        //お気に入りフォルダ（無い環境ではホームのFavorites）
+        private static string FavoritesFolder()
+        {
+            string stbA = Environment.GetFolderPath(global::System.Environment.SpecialFolder.Favorites);
+            if (stbA.Length == 0)
+                stbA = Environment.GetFolderPath(global::System.Environment.SpecialFolder.UserProfile) + "\\Favorites";
+            return stbA;
         }
 
         private void TreeView2_AfterSelect(object sender, global::System.Windows.Forms.TreeViewEventArgs e)
@@ -352,7 +361,7 @@ namespace リンク切れカッター
                         i += 1)
                     {
                         var file = loopTo[i];
-                        ListBox1.Items.Add(file.Replace(aloc, ""));
+                        ListBox1.Items.Add(file.Replace(aloc, "").Replace("/", "\\"));
                     }
                 }
             }
@@ -380,7 +389,7 @@ namespace リンク切れカッター
                             i += 1)
                         {
                             var file = loopTo2[i];
-                            ListBox1.Items.Add(file.Replace(aloc, ""));
+                            ListBox1.Items.Add(file.Replace(aloc, "").Replace("/", "\\"));
                         }
                     }
 
@@ -400,7 +409,7 @@ namespace リンク切れカッター
                                     i += 1)
                                 {
                                     var file = loopTo4[i];
-                                    ListBox1.Items.Add(file.Replace(aloc, ""));
+                                    ListBox1.Items.Add(file.Replace(aloc, "").Replace("/", "\\"));
                                 }
                             }
 
@@ -420,7 +429,7 @@ namespace リンク切れカッター
                                             i += 1)
                                         {
                                             var file = loopTo6[i];
-                                            ListBox1.Items.Add(file.Replace(aloc, ""));
+                                            ListBox1.Items.Add(file.Replace(aloc, "").Replace("/", "\\"));
                                         }
                                     }
                                 }
@@ -518,6 +527,62 @@ namespace リンク切れカッター
             }
         }
 
+        private void Button18_Click(object sender, global::System.EventArgs e)
+        {
+            if (FolderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                Bar2.Maximum = ListBox2.SelectedItems.Count;
+                Bar2.Value = 0;
+                Cursor = Cursors.WaitCursor;
+                teisi.Enabled = true;
+                canceled = false;
+                Button6.Enabled = false;
+                ListBox2.Enabled = false;
+                Button5.Enabled = false;
+                Button3.Enabled = false;
+                Button7.Enabled = false;
+                Button18.Enabled = false;
+                GroupBox1.Enabled = false;
+                TreeView1.Enabled = false;
+                GroupBox2.Enabled = false;
+                ListBox1.Enabled = false;
+                var loopTo = checked(ListBox2.SelectedItems.Count - 1);
+                i = 0;
+                for (;
+                    i <= loopTo;
+                    i += 1)
+                {
+                    string stFile = Conversions.ToString(ListBox2.SelectedItem);
+                    My.MyProject.Computer.FileSystem.MoveFile(TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + stFile, FolderBrowserDialog1.SelectedPath + "\\" + stFile.Substring(checked(stFile.LastIndexOf("\\") + 1)), global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
+                    ListBox2.Items.Remove(stFile);
+                    Bar2.Value = checked(Bar2.Value + 1);
+                    Label5.Text = Conversions.ToString(ListBox2.Items.Count);
+                    if (canceled)
+                    {
+                        MessageBox.Show(this, "処理を中断しました！");
+                        break;
+                    }
+                }
+
+                Button6.Enabled = true;
+                Bar2.Value = 0;
+                teisi.Enabled = false;
+                Cursor = Cursors.Default;
+                ListBox2.Enabled = true;
+                GroupBox1.Enabled = true;
+                TreeView1.Enabled = true;
+                GroupBox2.Enabled = true;
+                ListBox1.Enabled = true;
+                if (ListBox2.Items.Count != 0)
+                {
+                    Button5.Enabled = true;
+                    Button3.Enabled = true;
+                    Button7.Enabled = true;
+                    Button18.Enabled = true;
+                }
+            }
+        }
+
         private void teisi_Click(object sender, global::System.EventArgs e)
         {
             canceled = true;
@@ -543,7 +608,7 @@ namespace リンク切れカッター
                         i += 1)
                     {
                         var file = loopTo[i];
-                        ListBox1.Items.Add(file.Replace(aloc, ""));
+                        ListBox1.Items.Add(file.Replace(aloc, "").Replace("/", "\\"));
                     }
                 }
                 ListBox1.Visible = true;
@@ -575,7 +640,7 @@ namespace リンク切れカッター
             if (CheckBox1.Checked)
             {
                 string alocB;
-                string alocA = Environment.GetFolderPath(global::System.Environment.SpecialFolder.Favorites);
+                string alocA = FavoritesFolder();
                 TextBox1.Text = alocA.Substring(0, alocA.LastIndexOf("\\")) + "\\";
                 var loopTo = global::System.IO.Directory.GetDirectories(TextBox1.Text + TreeView1.Nodes[0].Text, "*", global::System.IO.SearchOption.AllDirectories);
                 foreach (var dirA in loopTo)

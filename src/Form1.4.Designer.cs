@@ -22,7 +22,7 @@ namespace リンク切れカッター
             chekurl.Visible = true;
             ToolStripButton2.BackColor = Color.PeachPuff;
             ToolStripButton3.BackColor = Color.GhostWhite;
-            string dami = System.Environment.GetFolderPath(Environment.SpecialFolder.Favorites);
+            string dami = FavoritesFolder();
             TextBox1.Text = dami.Substring(0, dami.LastIndexOf(@"\")) + @"\";
         }
 
@@ -768,6 +768,39 @@ namespace リンク切れカッター
                 }
             }
             BackgroundWorker6.CancelAsync();
+        }
+
+        private void BackgroundWorker6_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            if ((ListBox3.Items.Count == 0) | cancelC)
+            {
+                Label19.Text = Label19.Text + "*";
+                return;
+            }
+            Application.DoEvents();
+            if (canceled)
+            {
+                BackgroundWorker4.CancelAsync();
+                BackgroundWorker5.CancelAsync();
+                BackgroundWorker6.CancelAsync();
+                Label19.Text = "****";
+                return;
+            }
+            if (hanteiC && dataC[2] == "404")
+            {
+                ListBox4.Items.Add(dataC[0]);
+            }
+            if (ListBox3.Items.Count != 0)
+            {
+                ListBox3.Items.Remove(dataC[0]);
+                if (ListBox3.Items.Count != 0)
+                {
+                    Bar2.Value += 1;
+                }
+                list1.Text = Conversions.ToString(ListBox3.Items.Count);
+                list2.Text = Conversions.ToString(ListBox4.Items.Count);
+                BackgroundWorker6.RunWorkerAsync(50);
+            }
         }
     }
 }
