@@ -636,7 +636,7 @@ public partial class Form1 : Form
             MessageBox.Show(this, "処理を中断しました！");
             return;
         }
-        if (hanteiA && Operators.CompareString(dataA[2], "404", TextCompare: false) == 0)
+        if (hanteiA && Operators.CompareString(dataA[2], "404", TextCompare: false) == 0 && ListBox1.Items.Contains(dataA[0]))
         {
             if (RadioButton4.Checked)
             {
@@ -650,7 +650,7 @@ public partial class Form1 : Form
         if (ListBox1.Items.Count != 0)
         {
             ListBox1.Items.Remove(dataA[0]);
-            if (ListBox1.Items.Count != 0)
+            if (ListBox1.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
             {
                 ToolStripProgressBar bar = Bar2;
                 checked { bar.Value++; }

@@ -27,7 +27,7 @@ namespace リンク切れカッター
                 return;
             }
 
-            if (Conversions.ToBoolean(hanteiB) & Operators.CompareString(Conversions.ToString(dataB[2]), "404", false) == 0)
+            if (Conversions.ToBoolean(hanteiB) & Operators.CompareString(Conversions.ToString(dataB[2]), "404", false) == 0 & ListBox1.Items.Contains(dataB[0]))
             {
                 if (RadioButton4.Checked)
                 {
@@ -42,7 +42,7 @@ namespace リンク切れカッター
             if (ListBox1.Items.Count != 0)
             {
                 ListBox1.Items.Remove(dataB[0]);
-                if (ListBox1.Items.Count != 0)
+                if (ListBox1.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
                 {
                 Bar2.Value = checked(Bar2.Value + 1);
                 }
@@ -164,7 +164,7 @@ namespace リンク切れカッター
                 return;
             }
 
-            if (Conversions.ToBoolean(hanteiC) & Operators.CompareString(Conversions.ToString(dataC[2]), "404", false) == 0)
+            if (Conversions.ToBoolean(hanteiC) & Operators.CompareString(Conversions.ToString(dataC[2]), "404", false) == 0 & ListBox1.Items.Contains(dataC[0]))
             {
                 if (RadioButton4.Checked)
                 {
@@ -179,7 +179,7 @@ namespace リンク切れカッター
             if (ListBox1.Items.Count != 0)
             {
                 ListBox1.Items.Remove(dataC[0]);
-                if (ListBox1.Items.Count != 0)
+                if (ListBox1.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
                 {
                 Bar2.Value = checked(Bar2.Value + 1);
                 }

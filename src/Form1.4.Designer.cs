@@ -606,14 +606,14 @@ namespace リンク切れカッター
                 MessageBox.Show(this, "処理を中断しました！");
                 return;
             }
-            if (hanteiA && dataA[2] == "404")
+            if (hanteiA && dataA[2] == "404" && ListBox3.Items.Contains(dataA[0]))
             {
                 ListBox4.Items.Add(dataA[0]);
             }
             if (ListBox3.Items.Count != 0)
             {
                 ListBox3.Items.Remove(dataA[0]);
-                if (ListBox3.Items.Count != 0)
+                if (ListBox3.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
                 {
                     Bar2.Value += 1;
                 }
@@ -696,14 +696,14 @@ namespace リンク切れカッター
                 Label19.Text = "****";
                 return;
             }
-            if (hanteiB && dataB[2] == "404")
+            if (hanteiB && dataB[2] == "404" && ListBox3.Items.Contains(dataB[0]))
             {
                 ListBox4.Items.Add(dataB[0]);
             }
             if (ListBox3.Items.Count != 0)
             {
                 ListBox3.Items.Remove(dataB[0]);
-                if (ListBox3.Items.Count != 0)
+                if (ListBox3.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
                 {
                     Bar2.Value += 1;
                 }
@@ -786,14 +786,14 @@ namespace リンク切れカッター
                 Label19.Text = "****";
                 return;
             }
-            if (hanteiC && dataC[2] == "404")
+            if (hanteiC && dataC[2] == "404" && ListBox3.Items.Contains(dataC[0]))
             {
                 ListBox4.Items.Add(dataC[0]);
             }
             if (ListBox3.Items.Count != 0)
             {
                 ListBox3.Items.Remove(dataC[0]);
-                if (ListBox3.Items.Count != 0)
+                if (ListBox3.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
                 {
                     Bar2.Value += 1;
                 }
