@@ -647,7 +647,6 @@ public partial class Form1 : Form
                 ListBox2.Items.Add(dataA[0]);
             }
         }
-        if (ListBox1.Items.Count != 0)
         {
             ListBox1.Items.Remove(dataA[0]);
             if (ListBox1.Items.Count != 0 && Bar2.Value < Bar2.Maximum)

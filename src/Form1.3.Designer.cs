@@ -39,7 +39,6 @@ namespace リンク切れカッター
                 }
             }
 
-            if (ListBox1.Items.Count != 0)
             {
                 ListBox1.Items.Remove(dataB[0]);
                 if (ListBox1.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
@@ -176,7 +175,6 @@ namespace リンク切れカッター
                 }
             }
 
-            if (ListBox1.Items.Count != 0)
             {
                 ListBox1.Items.Remove(dataC[0]);
                 if (ListBox1.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
@@ -546,13 +544,10 @@ namespace リンク切れカッター
                 TreeView1.Enabled = false;
                 GroupBox2.Enabled = false;
                 ListBox1.Enabled = false;
-                var loopTo = checked(ListBox2.SelectedItems.Count - 1);
-                i = 0;
-                for (;
-                    i <= loopTo;
-                    i += 1)
+                var stFiles = new string[ListBox2.SelectedItems.Count];
+                ListBox2.SelectedItems.CopyTo(stFiles, 0);
+                foreach (var stFile in stFiles)
                 {
-                    string stFile = Conversions.ToString(ListBox2.SelectedItem);
                     My.MyProject.Computer.FileSystem.MoveFile(TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + stFile, FolderBrowserDialog1.SelectedPath + "\\" + stFile.Substring(checked(stFile.LastIndexOf("\\") + 1)), global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
                     ListBox2.Items.Remove(stFile);
                     Bar2.Value = checked(Bar2.Value + 1);

@@ -610,7 +610,6 @@ namespace リンク切れカッター
             {
                 ListBox4.Items.Add(dataA[0]);
             }
-            if (ListBox3.Items.Count != 0)
             {
                 ListBox3.Items.Remove(dataA[0]);
                 if (ListBox3.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
@@ -700,7 +699,6 @@ namespace リンク切れカッター
             {
                 ListBox4.Items.Add(dataB[0]);
             }
-            if (ListBox3.Items.Count != 0)
             {
                 ListBox3.Items.Remove(dataB[0]);
                 if (ListBox3.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
@@ -790,7 +788,6 @@ namespace リンク切れカッター
             {
                 ListBox4.Items.Add(dataC[0]);
             }
-            if (ListBox3.Items.Count != 0)
             {
                 ListBox3.Items.Remove(dataC[0]);
                 if (ListBox3.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
