@@ -80,12 +80,11 @@ public class FormTests : IDisposable
     static void Pump(Func<bool> done, int ms = 20000)
     {
         var end = DateTime.Now.AddMilliseconds(ms);
-        var context = new ApplicationContext();
-        var timer = new System.Windows.Forms.Timer { Interval = 20 };
-        timer.Tick += (s, e) => { if (done() || DateTime.Now > end) { timer.Stop(); context.ExitThread(); } };
-        timer.Start();
-        Application.Run(context); // it leaves a plain context behind: give the next click the form's own again
-        SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        while (!done() && DateTime.Now < end)
+        {
+            Application.DoEvents();
+            Thread.Sleep(10);
+        }
         Assert.True(done(), "timed out");
     }
 
