@@ -449,8 +449,7 @@ public class FormTests : IDisposable
         UrlMode();
         OpenList(list);
         Assert.Equal(File.ReadAllLines(list), Saved(form.Button9, "checked.txt"));
-        form.Button8.PerformClick();
-        Pump(() => form.Label19.Text == "****");
+        CheckUrlList();
         Assert.Equal(new[] { Url + "/missing/1" }, Saved(form.Button10, "broken.txt"));
     }
 
