@@ -553,16 +553,19 @@ public partial class Form1 : Form
         dataA[1] = "";
         dataA[2] = "";
         int num = 0;
-        while (ListBox1.Items.Count > num && num <= 2)
+        lock (dataLock)
         {
-            if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox1.Items[num], dataB[0], TextCompare: false), Operators.CompareObjectNotEqual(ListBox1.Items[num], dataC[0], TextCompare: false))))
+            while (ListBox1.Items.Count > num && num <= 2)
             {
-                dataA[0] = Conversions.ToString(ListBox1.Items[num]);
-                break;
-            }
-            checked
-            {
-                num++;
+                if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox1.Items[num], dataB[0], TextCompare: false), Operators.CompareObjectNotEqual(ListBox1.Items[num], dataC[0], TextCompare: false))))
+                {
+                    dataA[0] = Conversions.ToString(ListBox1.Items[num]);
+                    break;
+                }
+                checked
+                {
+                    num++;
+                }
             }
         }
         if (Strings.Len(dataA[0]) == 0)
@@ -577,7 +580,7 @@ public partial class Form1 : Form
         while (streamReader.Peek() > -1)
         {
             text = streamReader.ReadLine();
-            if (Operators.CompareString(text.Substring(0, 4), "URL=", TextCompare: false) == 0)
+            if (Operators.CompareString(Strings.Left(text, 4), "URL=", TextCompare: false) == 0)
             {
                 break;
             }
@@ -603,6 +606,7 @@ public partial class Form1 : Form
                 {
                     System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)ex.Response;
                     dataA[2] = Conversions.ToString((int)httpWebResponse2.StatusCode);
+                    httpWebResponse2.Close();
                 }
             }
             Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
@@ -636,7 +640,7 @@ public partial class Form1 : Form
             MessageBox.Show(this, "処理を中断しました！");
             return;
         }
-        if (hanteiA && Operators.CompareString(dataA[2], "404", TextCompare: false) == 0 && ListBox1.Items.Contains(dataA[0]))
+        if (hanteiA && Operators.CompareString(dataA[2], "404", TextCompare: false) == 0)
         {
             if (RadioButton4.Checked)
             {
@@ -648,8 +652,8 @@ public partial class Form1 : Form
             }
         }
         {
-            ListBox1.Items.Remove(dataA[0]);
-            if (ListBox1.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
+            lock (dataLock) ListBox1.Items.Remove(dataA[0]);
+            if (ListBox1.Items.Count != 0)
             {
                 ToolStripProgressBar bar = Bar2;
                 checked { bar.Value++; }
@@ -673,16 +677,19 @@ public partial class Form1 : Form
         dataB[1] = "";
         dataB[2] = "";
         int num = 0;
-        while (ListBox1.Items.Count > num && num <= 2)
+        lock (dataLock)
         {
-            if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox1.Items[num], dataA[0], TextCompare: false), Operators.CompareObjectNotEqual(ListBox1.Items[num], dataC[0], TextCompare: false))))
+            while (ListBox1.Items.Count > num && num <= 2)
             {
-                dataB[0] = Conversions.ToString(ListBox1.Items[num]);
-                break;
-            }
-            checked
-            {
-                num++;
+                if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox1.Items[num], dataA[0], TextCompare: false), Operators.CompareObjectNotEqual(ListBox1.Items[num], dataC[0], TextCompare: false))))
+                {
+                    dataB[0] = Conversions.ToString(ListBox1.Items[num]);
+                    break;
+                }
+                checked
+                {
+                    num++;
+                }
             }
         }
         if (Strings.Len(dataB[0]) == 0)
@@ -697,7 +704,7 @@ public partial class Form1 : Form
         while (streamReader.Peek() > -1)
         {
             text = streamReader.ReadLine();
-            if (Operators.CompareString(text.Substring(0, 4), "URL=", TextCompare: false) == 0)
+            if (Operators.CompareString(Strings.Left(text, 4), "URL=", TextCompare: false) == 0)
             {
                 break;
             }
@@ -723,6 +730,7 @@ public partial class Form1 : Form
                 {
                     System.Net.HttpWebResponse httpWebResponse2 = (System.Net.HttpWebResponse)ex.Response;
                     dataB[2] = Conversions.ToString((int)httpWebResponse2.StatusCode);
+                    httpWebResponse2.Close();
                 }
             }
             Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();

@@ -27,7 +27,7 @@ namespace リンク切れカッター
                 return;
             }
 
-            if (Conversions.ToBoolean(hanteiB) & Operators.CompareString(Conversions.ToString(dataB[2]), "404", false) == 0 & ListBox1.Items.Contains(dataB[0]))
+            if (Conversions.ToBoolean(hanteiB) & Operators.CompareString(Conversions.ToString(dataB[2]), "404", false) == 0)
             {
                 if (RadioButton4.Checked)
                 {
@@ -40,8 +40,8 @@ namespace リンク切れカッター
             }
 
             {
-                ListBox1.Items.Remove(dataB[0]);
-                if (ListBox1.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
+                lock (dataLock) ListBox1.Items.Remove(dataB[0]);
+                if (ListBox1.Items.Count != 0)
                 {
                 Bar2.Value = checked(Bar2.Value + 1);
                 }
@@ -66,29 +66,32 @@ namespace リンク切れカッター
             dataC[1] = "";
             dataC[2] = "";
 
-            int testA = 0;
-            do
+            lock (dataLock)
             {
-                if (Conversions.ToBoolean(ListBox1.Items.Count > testA))
+                int testA = 0;
+                do
                 {
-                }
-                else
-                {
-                    break;
-                }
+                    if (Conversions.ToBoolean(ListBox1.Items.Count > testA))
+                    {
+                    }
+                    else
+                    {
+                        break;
+                    }
 
-                if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox1.Items[testA], dataA[0], false), Operators.CompareObjectNotEqual(ListBox1.Items[testA], dataB[0], false))))
-                {
-                    dataC[0] = Conversions.ToString(ListBox1.Items[testA]);
-                    break;
-                }
+                    if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox1.Items[testA], dataA[0], false), Operators.CompareObjectNotEqual(ListBox1.Items[testA], dataB[0], false))))
+                    {
+                        dataC[0] = Conversions.ToString(ListBox1.Items[testA]);
+                        break;
+                    }
 
-                checked
-                {
-                    ++testA;
+                    checked
+                    {
+                        ++testA;
+                    }
                 }
+                while (testA <= 2);
             }
-            while (testA <= 2);
 
             if (Strings.Len(dataC[0]) == 0)
             {
@@ -105,7 +108,7 @@ namespace リンク切れカッター
             while (tempAaloc.Peek() > -1)
             {
                 testC = tempAaloc.ReadLine();
-                if (Operators.CompareString(testC.Substring(0, 4), "URL=", false) == 0) { break; }
+                if (Operators.CompareString(Strings.Left(testC, 4), "URL=", false) == 0) { break; }
             }
             tempAaloc.Close();
             testB = checked((byte)testC.IndexOf("="));
@@ -129,6 +132,7 @@ namespace リンク切れカッター
                         {
                             global::System.Net.HttpWebResponse errorResp = (global::System.Net.HttpWebResponse)withBlock.Response;
                             dataC[2] = Conversions.ToString((int)errorResp.StatusCode);
+                            errorResp.Close();
                         }
                     }
                 }
@@ -163,7 +167,7 @@ namespace リンク切れカッター
                 return;
             }
 
-            if (Conversions.ToBoolean(hanteiC) & Operators.CompareString(Conversions.ToString(dataC[2]), "404", false) == 0 & ListBox1.Items.Contains(dataC[0]))
+            if (Conversions.ToBoolean(hanteiC) & Operators.CompareString(Conversions.ToString(dataC[2]), "404", false) == 0)
             {
                 if (RadioButton4.Checked)
                 {
@@ -176,8 +180,8 @@ namespace リンク切れカッター
             }
 
             {
-                ListBox1.Items.Remove(dataC[0]);
-                if (ListBox1.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
+                lock (dataLock) ListBox1.Items.Remove(dataC[0]);
+                if (ListBox1.Items.Count != 0)
                 {
                 Bar2.Value = checked(Bar2.Value + 1);
                 }
@@ -499,6 +503,7 @@ namespace リンク切れカッター
                     ListBox2.Items.Remove(RuntimeHelpers.GetObjectValue(ListBox2.SelectedItem));
                     Bar2.Value = checked(Bar2.Value + 1);
                     Label5.Text = Conversions.ToString(ListBox2.Items.Count);
+                    Application.DoEvents();
                     if (canceled)
                     {
                         MessageBox.Show(this, "処理を中断しました！");
@@ -552,6 +557,7 @@ namespace リンク切れカッター
                     ListBox2.Items.Remove(stFile);
                     Bar2.Value = checked(Bar2.Value + 1);
                     Label5.Text = Conversions.ToString(ListBox2.Items.Count);
+                    Application.DoEvents();
                     if (canceled)
                     {
                         MessageBox.Show(this, "処理を中断しました！");
@@ -641,6 +647,8 @@ namespace リンク切れカッター
                 foreach (var dirA in loopTo)
                 {
                     alocB = dirA;
+                    if (!global::System.IO.Directory.Exists(alocB))
+                        continue;
                     var dirInfo = new global::System.IO.DirectoryInfo(alocB);
                     long i = GetDirectorySize(dirInfo);
                     if (i == 0L)
@@ -699,7 +707,7 @@ namespace リンク切れカッター
         {
             if (GroupBox2.Enabled)
             {
-                byte stA;
+                int stA;
                 if (Strings.Len(RuntimeHelpers.GetObjectValue(ListBox1.SelectedItem)) == 0)
                 {
                     TextBox2.Text = "";
@@ -707,7 +715,7 @@ namespace リンク切れカッター
                 }
                 else
                 {
-                    stA = 0;
+                    stA = -1;
                     if (ListBox1.SelectedItem.ToString().Contains("\\"))
                     {
                         string tempA = "\\";
@@ -743,7 +751,8 @@ namespace リンク切れカッター
         {
             int i1A = ListBox1.SelectedIndex;
             string alocA = TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + Conversions.ToString(ListBox1.SelectedItem);
-            string alocB = alocA.Replace(TextBox2.Text, TextBox3.Text);
+            int stName = checked(alocA.LastIndexOf("\\") + 1);
+            string alocB = alocA.Substring(0, stName) + alocA.Substring(stName).Replace(TextBox2.Text, TextBox3.Text);
             if (global::System.IO.File.Exists(alocA))
             {
                 My.MyProject.Computer.FileSystem.MoveFile(alocA, alocB, global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
@@ -789,7 +798,7 @@ namespace リンク切れカッター
                 canceled = false;
                 string dblFirstOld;
                 string dblFirstNew;
-                byte stFolder;
+                int stFolder;
                 var loopTo = checked(ListBox1.Items.Count - 1);
                 i = 0;
                 for (;
@@ -797,7 +806,7 @@ namespace リンク切れカッター
                     i += 1)
                 {
                     ListBox1.SelectedIndex = i;
-                    stFolder = 0;
+                    stFolder = -1;
                     if (ListBox1.SelectedItem.ToString().Contains("\\"))
                     {
                         string tempFoo = "\\";
@@ -821,9 +830,10 @@ namespace リンク切れカッター
                     dblFirstNew = dblFirstNew.Replace(Label22.Text, "＞＞");
                     string stFileBefore = TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + Conversions.ToString(ListBox1.SelectedItem);
                     string stFileAfter = "";
+                    int stName = checked(stFileBefore.LastIndexOf("\\") + 1);
                     if (Conversions.ToDouble(dblFirstOld.Length) > Conversions.ToDouble(ComboBox2.Text) * 1d)
                     {
-                        stFileAfter = stFileBefore.Replace(dblFirstOld, dblFirstNew.Substring(0, checked((int)Math.Round(Conversions.ToDouble(ComboBox2.Text) * 1d))));
+                        stFileAfter = stFileBefore.Substring(0, stName) + stFileBefore.Substring(stName).Replace(dblFirstOld, dblFirstNew.Substring(0, checked((int)Math.Round(Conversions.ToDouble(ComboBox2.Text) * 1d))));
                         My.MyProject.Computer.FileSystem.MoveFile(stFileBefore, stFileAfter, global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
                         ListBox1.Items[i] = stFileAfter.Replace(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", "");
                     }
@@ -831,7 +841,7 @@ namespace リンク切れカッター
                     {
                         if (Operators.CompareString(dblFirstOld, dblFirstNew, false) != 0)
                         {
-                            stFileAfter = stFileBefore.Replace(dblFirstOld, dblFirstNew);
+                            stFileAfter = stFileBefore.Substring(0, stName) + stFileBefore.Substring(stName).Replace(dblFirstOld, dblFirstNew);
                             My.MyProject.Computer.FileSystem.MoveFile(stFileBefore, stFileAfter, global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
                             ListBox1.Items[i] = stFileAfter.Replace(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", "");
                         }
@@ -883,7 +893,8 @@ namespace リンク切れカッター
                         stCfileA = Conversions.ToString(Operators.ConcatenateObject(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", ListBox2.Items[i]));
                         var dril = new global::System.IO.StreamReader(stCfileA);
                         dami = dril.ReadLine();
-                        dami = dril.ReadLine();
+                        while (dril.Peek() > -1 && Operators.CompareString(Strings.Left(dami, 4), "URL=", false) != 0)
+                            dami = dril.ReadLine();
                         stC = checked(Conversions.ToByte(dami.IndexOf("=")));
                         stCfileB = dami.Substring(stC + 1, dami.Length - stC - 1);
                         dril.Close();

@@ -393,7 +393,8 @@ namespace リンク切れカッター
                 //netファイルを開いて二行目を取得
                 System.IO.StreamReader sr = new System.IO.StreamReader(url);
                 dami = sr.ReadLine();
-                dami = sr.ReadLine();
+                while (sr.Peek() > -1 && Operators.CompareString(Strings.Left(dami, 4), "URL=", false) != 0)
+                    dami = sr.ReadLine();
                 byte num = (byte)dami.IndexOf("=");
                 //netファイルからリンク先URLを取得
                 chekurl.Text = dami.Substring(num + 1, dami.Length - num - 1);
@@ -410,7 +411,8 @@ namespace リンク切れカッター
                 string url = Conversions.ToString(Operators.ConcatenateObject(TextBox1.Text + TreeView1.Nodes[0].Text + @"\", ListBox2.Items[indexNum + topIndex]));
                 System.IO.StreamReader sr = new System.IO.StreamReader(url);
                 dami = sr.ReadLine();
-                dami = sr.ReadLine();
+                while (sr.Peek() > -1 && Operators.CompareString(Strings.Left(dami, 4), "URL=", false) != 0)
+                    dami = sr.ReadLine();
                 byte num = (byte)dami.IndexOf("=");
                 chekurl.Text = dami.Substring(num + 1, dami.Length - num - 1);
                 sr.Close();
@@ -544,14 +546,17 @@ namespace リンク切れカッター
             dataA[0] = "";
             dataA[2] = "";
             int i = 0;
-            while (ListBox3.Items.Count > i && i <= 2)
+            lock (dataLock)
             {
-                if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox3.Items[i], dataB[0], false), Operators.CompareObjectNotEqual(ListBox3.Items[i], dataC[0], false))))
+                while (ListBox3.Items.Count > i && i <= 2)
                 {
-                    dataA[0] = Conversions.ToString(ListBox3.Items[i]);
-                    break;
+                    if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox3.Items[i], dataB[0], false), Operators.CompareObjectNotEqual(ListBox3.Items[i], dataC[0], false))))
+                    {
+                        dataA[0] = Conversions.ToString(ListBox3.Items[i]);
+                        break;
+                    }
+                    i += 1;
                 }
-                i += 1;
             }
             if (Strings.Len(dataA[0]) == 0)
             {
@@ -575,6 +580,7 @@ namespace リンク切れカッター
                     {
                         var res = (System.Net.HttpWebResponse)ex.Response;
                         dataA[2] = Conversions.ToString((int)res.StatusCode);
+                        res.Close();
                     }
                 }
             }
@@ -606,13 +612,13 @@ namespace リンク切れカッター
                 MessageBox.Show(this, "処理を中断しました！");
                 return;
             }
-            if (hanteiA && dataA[2] == "404" && ListBox3.Items.Contains(dataA[0]))
+            if (hanteiA && dataA[2] == "404")
             {
                 ListBox4.Items.Add(dataA[0]);
             }
             {
-                ListBox3.Items.Remove(dataA[0]);
-                if (ListBox3.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
+                lock (dataLock) ListBox3.Items.Remove(dataA[0]);
+                if (ListBox3.Items.Count != 0)
                 {
                     Bar2.Value += 1;
                 }
@@ -634,14 +640,17 @@ namespace リンク切れカッター
             dataB[0] = "";
             dataB[2] = "";
             int i = 0;
-            while (ListBox3.Items.Count > i && i <= 2)
+            lock (dataLock)
             {
-                if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox3.Items[i], dataA[0], false), Operators.CompareObjectNotEqual(ListBox3.Items[i], dataC[0], false))))
+                while (ListBox3.Items.Count > i && i <= 2)
                 {
-                    dataB[0] = Conversions.ToString(ListBox3.Items[i]);
-                    break;
+                    if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox3.Items[i], dataA[0], false), Operators.CompareObjectNotEqual(ListBox3.Items[i], dataC[0], false))))
+                    {
+                        dataB[0] = Conversions.ToString(ListBox3.Items[i]);
+                        break;
+                    }
+                    i += 1;
                 }
-                i += 1;
             }
             if (Strings.Len(dataB[0]) == 0)
             {
@@ -665,6 +674,7 @@ namespace リンク切れカッター
                     {
                         var res = (System.Net.HttpWebResponse)ex.Response;
                         dataB[2] = Conversions.ToString((int)res.StatusCode);
+                        res.Close();
                     }
                 }
             }
@@ -695,13 +705,13 @@ namespace リンク切れカッター
                 Label19.Text = "****";
                 return;
             }
-            if (hanteiB && dataB[2] == "404" && ListBox3.Items.Contains(dataB[0]))
+            if (hanteiB && dataB[2] == "404")
             {
                 ListBox4.Items.Add(dataB[0]);
             }
             {
-                ListBox3.Items.Remove(dataB[0]);
-                if (ListBox3.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
+                lock (dataLock) ListBox3.Items.Remove(dataB[0]);
+                if (ListBox3.Items.Count != 0)
                 {
                     Bar2.Value += 1;
                 }
@@ -723,14 +733,17 @@ namespace リンク切れカッター
             dataC[0] = "";
             dataC[2] = "";
             int i = 0;
-            while (ListBox3.Items.Count > i && i <= 2)
+            lock (dataLock)
             {
-                if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox3.Items[i], dataA[0], false), Operators.CompareObjectNotEqual(ListBox3.Items[i], dataB[0], false))))
+                while (ListBox3.Items.Count > i && i <= 2)
                 {
-                    dataC[0] = Conversions.ToString(ListBox3.Items[i]);
-                    break;
+                    if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox3.Items[i], dataA[0], false), Operators.CompareObjectNotEqual(ListBox3.Items[i], dataB[0], false))))
+                    {
+                        dataC[0] = Conversions.ToString(ListBox3.Items[i]);
+                        break;
+                    }
+                    i += 1;
                 }
-                i += 1;
             }
             if (Strings.Len(dataC[0]) == 0)
             {
@@ -754,6 +767,7 @@ namespace リンク切れカッター
                     {
                         var res = (System.Net.HttpWebResponse)ex.Response;
                         dataC[2] = Conversions.ToString((int)res.StatusCode);
+                        res.Close();
                     }
                 }
             }
@@ -784,13 +798,13 @@ namespace リンク切れカッター
                 Label19.Text = "****";
                 return;
             }
-            if (hanteiC && dataC[2] == "404" && ListBox3.Items.Contains(dataC[0]))
+            if (hanteiC && dataC[2] == "404")
             {
                 ListBox4.Items.Add(dataC[0]);
             }
             {
-                ListBox3.Items.Remove(dataC[0]);
-                if (ListBox3.Items.Count != 0 && Bar2.Value < Bar2.Maximum)
+                lock (dataLock) ListBox3.Items.Remove(dataC[0]);
+                if (ListBox3.Items.Count != 0)
                 {
                     Bar2.Value += 1;
                 }

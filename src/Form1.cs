@@ -130,6 +130,9 @@ namespace リンク切れカッター
 		private string[] dataB = new string[3];
 		
 		private string[] dataC = new string[3];
+		
+		//三つのワーカーが同じリンクを取らないように
+		private object dataLock = new object();
 		private int i;
 		
 		//解析の途中でボタンを押されると止まっちゃう問題解決

@@ -12,6 +12,7 @@ using リンク切れカッター;
 // Drives the real Form1 against a listener on 127.0.0.1: /ok… and /slow… answer 200, /e500 500, /page an HTML page, the rest 404.
 public class FormTests : IDisposable
 {
+    static readonly System.Collections.Concurrent.ConcurrentQueue<string> Requests = new System.Collections.Concurrent.ConcurrentQueue<string>();
     static readonly string Url = StartServer();
     static readonly string Home = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile);
     static readonly string Fav = Path.Combine(Home, "Favorites");
@@ -60,6 +61,7 @@ public class FormTests : IDisposable
     static void Answer(HttpListenerContext c)
     {
         string path = c.Request.Url.AbsolutePath;
+        Requests.Enqueue(path);
         if (path.StartsWith("/slow")) Thread.Sleep(300);
         c.Response.StatusCode = path.StartsWith("/ok") || path.StartsWith("/slow") || path == "/page" ? 200 : path == "/e500" ? 500 : 404;
         byte[] body = Encoding.UTF8.GetBytes(path != "/page" ? "" :
@@ -208,10 +210,15 @@ public class FormTests : IDisposable
     [Fact]
     public void Rename_KeepsShortcutInItsFolder_AndRefusesBadNames()
     {
+        Shortcut("Tools/Tools.url", "/ok");
         Start();
         form.RadioButton1.Checked = true;
-        form.ListBox1.SelectedIndex = form.ListBox1.Items.Cast<string>().ToList().FindIndex(x => x.EndsWith("Gone.url"));
-        Assert.Equal("Gone", form.TextBox2.Text);
+        var items = form.ListBox1.Items.Cast<string>().ToList();
+        form.ListBox1.Items[items.FindIndex(x => x.EndsWith("Good.url"))] = "Good.url"; // a root shortcut as listed on Windows
+        form.ListBox1.SelectedIndex = items.FindIndex(x => x.EndsWith("Good.url"));
+        Assert.Equal("Good", form.TextBox2.Text);
+        form.ListBox1.SelectedIndex = items.FindIndex(x => x.EndsWith("Tools.url"));
+        Assert.Equal("Tools", form.TextBox2.Text);
         form.TextBox3.Text = "ab";
         Assert.False(form.Button2.Enabled);
         form.TextBox3.Text = "a/b/c";
@@ -219,7 +226,7 @@ public class FormTests : IDisposable
         form.TextBox3.Text = "Renamed";
         form.Button2.PerformClick();
         Assert.True(File.Exists(Path.Combine(Fav, "Tools", "Renamed.url")));
-        Assert.False(File.Exists(Path.Combine(Fav, "Tools", "Gone.url")));
+        Assert.False(File.Exists(Path.Combine(Fav, "Tools", "Tools.url")));
         Assert.Contains("Tools\\Renamed.url", Items(form.ListBox1));
     }
 
@@ -228,27 +235,35 @@ public class FormTests : IDisposable
     {
         Shortcut("Tools/0123456789abcdefghij.url", "/ok");
         Shortcut("Q?A:1.url", "/ok");
+        Shortcut("abcdefghij0123456789/abcdefghij0123456789.url", "/ok");
+        Shortcut("KLMNOPQRST0123456789.url", "/ok");
         Start();
         Assert.True(Refused(form.ComboBox2, 'a'));
         Assert.False(Refused(form.ComboBox2, '5'));
         Assert.False(Refused(form.ComboBox2, '\b'));
         form.RadioButton1.Checked = true;
+        form.ListBox1.Items[form.ListBox1.Items.Cast<string>().ToList().FindIndex(x => x.EndsWith("KLMNOPQRST0123456789.url"))] = "KLMNOPQRST0123456789.url"; // as listed on Windows
         form.ComboBox2.Text = "15";
         AnswerDialog(DialogResult.Yes);
         form.Button4.PerformClick();
         Assert.True(File.Exists(Path.Combine(Fav, "Tools", "0123456789abcde.url")));
         Assert.True(File.Exists(Path.Combine(Fav, "Q？A：1.url")));
+        Assert.True(File.Exists(Path.Combine(Fav, "abcdefghij0123456789", "abcdefghij01234.url")));
+        Assert.True(File.Exists(Path.Combine(Fav, "KLMNOPQRST01234.url")));
         Assert.True(File.Exists(Path.Combine(Fav, "Good.url")));
         Assert.Contains("Tools\\0123456789abcde.url", Items(form.ListBox1));
     }
 
     [Fact]
-    public void LinkCheck_ListsExactlyThe404Shortcuts()
+    public void LinkCheck_ListsExactlyThe404Shortcuts_CheckingEachOnce()
     {
+        File.WriteAllText(Path.Combine(Fav, "Blank.url"), "[InternetShortcut]\r\n\r\nURL=" + Url + "/blank\r\n");
         Start();
+        while (Requests.TryDequeue(out _)) { }
         CheckFavorites();
-        Assert.Equal(new[] { "Broken.url", "Tools\\Gone.url" }, Items(form.ListBox2));
-        Assert.Equal("2", form.Label5.Text);
+        Assert.Equal(new[] { "Blank.url", "Broken.url", "Tools\\Gone.url" }, Items(form.ListBox2));
+        Assert.Equal("3", form.Label5.Text);
+        Assert.Equal(5, Requests.Count);
         Assert.True(form.Button18.Enabled && form.Button1.Enabled);
     }
 
@@ -331,7 +346,7 @@ public class FormTests : IDisposable
     [Fact]
     public void Close_RemovesEmptyFolders_AndSavesTitleCutLength()
     {
-        Directory.CreateDirectory(Path.Combine(Fav, "Empty"));
+        Directory.CreateDirectory(Path.Combine(Fav, "Empty", "Inner"));
         Start();
         form.CheckBox1.Checked = true;
         form.ComboBox2.Text = "30";
@@ -431,10 +446,12 @@ public class FormTests : IDisposable
     }
 
     [Fact]
-    public void UrlListCheck_ListsExactlyThe404s_AndEnds()
+    public void UrlListCheck_ListsExactlyThe404s_CheckingEachOnce_AndEnds()
     {
         UrlMode();
+        while (Requests.TryDequeue(out _)) { }
         CheckUrlList("/ok/1", "/missing/1", "/ok/2", "/e500", "/missing/2", "/ok/3");
+        Assert.Equal(6, Requests.Count);
         Assert.Equal(new[] { Url + "/missing/1", Url + "/missing/2" }, form.ListBox4.Items.Cast<string>().OrderBy(x => x));
         Assert.Equal("2", form.list2.Text);
         Assert.Empty(form.ListBox3.Items);
