@@ -651,6 +651,7 @@ public partial class Form1 : Form
                 ListBox2.Items.Add(dataA[0]);
             }
         }
+        if (ListBox1.Items.Count != 0)
         {
             lock (dataLock) ListBox1.Items.Remove(dataA[0]);
             if (ListBox1.Items.Count != 0)

@@ -39,6 +39,7 @@ namespace リンク切れカッター
                 }
             }
 
+            if (ListBox1.Items.Count != 0)
             {
                 lock (dataLock) ListBox1.Items.Remove(dataB[0]);
                 if (ListBox1.Items.Count != 0)
@@ -179,6 +180,7 @@ namespace リンク切れカッター
                 }
             }
 
+            if (ListBox1.Items.Count != 0)
             {
                 lock (dataLock) ListBox1.Items.Remove(dataC[0]);
                 if (ListBox1.Items.Count != 0)

@@ -616,6 +616,7 @@ namespace リンク切れカッター
             {
                 ListBox4.Items.Add(dataA[0]);
             }
+            if (ListBox3.Items.Count != 0)
             {
                 lock (dataLock) ListBox3.Items.Remove(dataA[0]);
                 if (ListBox3.Items.Count != 0)
@@ -709,6 +710,7 @@ namespace リンク切れカッター
             {
                 ListBox4.Items.Add(dataB[0]);
             }
+            if (ListBox3.Items.Count != 0)
             {
                 lock (dataLock) ListBox3.Items.Remove(dataB[0]);
                 if (ListBox3.Items.Count != 0)
@@ -802,6 +804,7 @@ namespace リンク切れカッター
             {
                 ListBox4.Items.Add(dataC[0]);
             }
+            if (ListBox3.Items.Count != 0)
             {
                 lock (dataLock) ListBox3.Items.Remove(dataC[0]);
                 if (ListBox3.Items.Count != 0)
