@@ -16,12 +16,12 @@ namespace リンク切れカッター
             set {
                 if (_TreeView1 != null) {
                     _TreeView1.AfterCheck -= TreeView1_AfterCheck;
-                    _TreeView1.AfterSelect -= TreeView2_AfterSelect;
+                    _TreeView1.AfterSelect -= TreeView1_AfterSelect;
                 }
                 _TreeView1 = value;
                 if (_TreeView1 != null) {
                     _TreeView1.AfterCheck += TreeView1_AfterCheck;
-                    _TreeView1.AfterSelect += TreeView2_AfterSelect;
+                    _TreeView1.AfterSelect += TreeView1_AfterSelect;
                 }
             }
         }
@@ -400,12 +400,12 @@ namespace リンク切れカッター
             set {
                 if (_ComboBox2 != null) {
                     _ComboBox2.TextChanged -= ComboBox2_SelectedIndexChanged;
-                    _ComboBox2.KeyPress -= ComboBox1_KeyPress;
+                    _ComboBox2.KeyPress -= ComboBox2_KeyPress;
                 }
                 _ComboBox2 = value;
                 if (_ComboBox2 != null) {
                     _ComboBox2.TextChanged += ComboBox2_SelectedIndexChanged;
-                    _ComboBox2.KeyPress += ComboBox1_KeyPress;
+                    _ComboBox2.KeyPress += ComboBox2_KeyPress;
                 }
             }
         }

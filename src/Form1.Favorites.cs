@@ -322,7 +322,7 @@ namespace リンク切れカッター
             return stbA;
         }
 
-        private void TreeView2_AfterSelect(object sender, global::System.Windows.Forms.TreeViewEventArgs e)
+        private void TreeView1_AfterSelect(object sender, global::System.Windows.Forms.TreeViewEventArgs e)
         {
             string aloc = TextBox1.Text;
             var aloc2 = new global::System.IO.DirectoryInfo(aloc + e.Node.FullPath + "\\");
@@ -638,7 +638,7 @@ namespace リンク切れカッター
             Cursor = Cursors.Default;
         }
 
-        private void form1_FormClosed(object sender, global::System.Windows.Forms.FormClosedEventArgs e)
+        private void Form1_FormClosed(object sender, global::System.Windows.Forms.FormClosedEventArgs e)
         {
             if (CheckBox1.Checked)
             {
@@ -763,7 +763,7 @@ namespace リンク切れカッター
             }
         }
 
-        private void ComboBox1_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        private void ComboBox2_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
         {
             if (Conversions.ToBoolean(Conversions.ToBoolean(e.KeyChar < '0') | Conversions.ToBoolean(e.KeyChar > '9')) & Operators.CompareString(Conversions.ToString(e.KeyChar), "\b", false) != 0)
             {

@@ -148,7 +148,7 @@ namespace リンク切れカッター
 		public Form1()
 		{
 			Load += new EventHandler(Form1_Load);
-			FormClosed += new FormClosedEventHandler(form1_FormClosed);
+			FormClosed += new FormClosedEventHandler(Form1_FormClosed);
 			settxt = DefDir + "\\back.txt";
 
 			//This call is required by the Windows Form Designer.
