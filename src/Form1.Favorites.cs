@@ -69,10 +69,10 @@ namespace リンク切れカッター
 
             lock (dataLock)
             {
-                int testA = 0;
+                int num = 0;
                 do
                 {
-                    if (Conversions.ToBoolean(ListBox1.Items.Count > testA))
+                    if (Conversions.ToBoolean(ListBox1.Items.Count > num))
                     {
                     }
                     else
@@ -80,18 +80,18 @@ namespace リンク切れカッター
                         break;
                     }
 
-                    if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox1.Items[testA], dataA[0], false), Operators.CompareObjectNotEqual(ListBox1.Items[testA], dataB[0], false))))
+                    if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(ListBox1.Items[num], dataA[0], false), Operators.CompareObjectNotEqual(ListBox1.Items[num], dataB[0], false))))
                     {
-                        dataC[0] = Conversions.ToString(ListBox1.Items[testA]);
+                        dataC[0] = Conversions.ToString(ListBox1.Items[num]);
                         break;
                     }
 
                     checked
                     {
-                        ++testA;
+                        ++num;
                     }
                 }
-                while (testA <= 2);
+                while (num <= 2);
             }
 
             if (Strings.Len(dataC[0]) == 0)
@@ -101,40 +101,37 @@ namespace リンク切れカッター
                 return;
             }
 
-            byte testB;
+            byte startIndex;
 
-            string aloc = TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + dataC[0];
-            var tempAaloc = new System.IO.StreamReader(aloc);
-            string testC = "";
-            while (tempAaloc.Peek() > -1)
+            string path = TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + dataC[0];
+            var streamReader = new System.IO.StreamReader(path);
+            string text = "";
+            while (streamReader.Peek() > -1)
             {
-                testC = tempAaloc.ReadLine();
-                if (Operators.CompareString(Strings.Left(testC, 4), "URL=", false) == 0) { break; }
+                text = streamReader.ReadLine();
+                if (Operators.CompareString(Strings.Left(text, 4), "URL=", false) == 0) { break; }
             }
-            tempAaloc.Close();
-            testB = checked((byte)testC.IndexOf("="));
-            checked { dataC[1] = testC.Substring(testB + 1, testC.Length - testB - 1); }
+            streamReader.Close();
+            startIndex = checked((byte)text.IndexOf("="));
+            checked { dataC[1] = text.Substring(startIndex + 1, text.Length - startIndex - 1); }
 
-            global::System.Net.HttpWebRequest aloc2 = (global::System.Net.HttpWebRequest)global::System.Net.WebRequest.Create(Conversions.ToString(dataC[1]));
+            global::System.Net.HttpWebRequest httpWebRequest = (global::System.Net.HttpWebRequest)global::System.Net.WebRequest.Create(Conversions.ToString(dataC[1]));
             global::System.Net.HttpWebResponse response = null;
             try
             {
-                response = (global::System.Net.HttpWebResponse)aloc2.GetResponse();
+                response = (global::System.Net.HttpWebResponse)httpWebRequest.GetResponse();
                 hanteiC = false;
             }
             catch (global::System.Net.WebException ex)
             {
+                if (response is null)
                 {
-                    var withBlock = ex;
-                    if (response is null)
+                    hanteiC = true;
+                    if (ex.Status == global::System.Net.WebExceptionStatus.ProtocolError)
                     {
-                        hanteiC = true;
-                        if (withBlock.Status == global::System.Net.WebExceptionStatus.ProtocolError)
-                        {
-                            global::System.Net.HttpWebResponse errorResp = (global::System.Net.HttpWebResponse)withBlock.Response;
-                            dataC[2] = Conversions.ToString((int)errorResp.StatusCode);
-                            errorResp.Close();
-                        }
+                        global::System.Net.HttpWebResponse errorResp = (global::System.Net.HttpWebResponse)ex.Response;
+                        dataC[2] = Conversions.ToString((int)errorResp.StatusCode);
+                        errorResp.Close();
                     }
                 }
             }
