@@ -273,12 +273,12 @@ namespace リンク切れカッター
             {
                 Panel2.Visible = false;
                 ToolStripButton1.Visible = false;
-                string stbA = FavoritesFolder();
-                TextBox1.Text = stbA.Substring(0, stbA.LastIndexOf("\\")) + "\\";
+                string favorites = FavoritesFolder();
+                TextBox1.Text = favorites.Substring(0, favorites.LastIndexOf("\\")) + "\\";
 
-                string aloc = TextBox1.Text + TreeView1.Nodes[0].Name;
-                var aloc2 = new global::System.IO.DirectoryInfo(aloc);
-                var directories = aloc2.GetDirectories();
+                string path = TextBox1.Text + TreeView1.Nodes[0].Name;
+                var dirInfo = new global::System.IO.DirectoryInfo(path);
+                var directories = dirInfo.GetDirectories();
                 {
                     int i = 0;
                     for (;
@@ -313,17 +313,17 @@ namespace リンク切れカッター
         //お気に入りフォルダ（無い環境ではホームのFavorites）
         private static string FavoritesFolder()
         {
-            string stbA = Environment.GetFolderPath(global::System.Environment.SpecialFolder.Favorites);
-            if (stbA.Length == 0)
-                stbA = Environment.GetFolderPath(global::System.Environment.SpecialFolder.UserProfile) + "\\Favorites";
-            return stbA;
+            string folder = Environment.GetFolderPath(global::System.Environment.SpecialFolder.Favorites);
+            if (folder.Length == 0)
+                folder = Environment.GetFolderPath(global::System.Environment.SpecialFolder.UserProfile) + "\\Favorites";
+            return folder;
         }
 
         private void TreeView1_AfterSelect(object sender, global::System.Windows.Forms.TreeViewEventArgs e)
         {
-            string aloc = TextBox1.Text;
-            var aloc2 = new global::System.IO.DirectoryInfo(aloc + e.Node.FullPath + "\\");
-            var directories = aloc2.GetDirectories();
+            string path = TextBox1.Text;
+            var dirInfo = new global::System.IO.DirectoryInfo(path + e.Node.FullPath + "\\");
+            var directories = dirInfo.GetDirectories();
             {
                 int i = 0;
                 for (;
@@ -350,87 +350,87 @@ namespace リンク切れカッター
             TextBox3.Text = "";
             ListBox1.Items.Clear();
             ListBox1.Visible = false;
-            string aloc = TextBox1.Text + TreeView1.Nodes[0].Text + "\\";
+            string path = TextBox1.Text + TreeView1.Nodes[0].Text + "\\";
 
             if (TreeView1.Nodes[0].Checked)
             {
                 {
                     int i = 0;
-                    var loopTo = global::System.IO.Directory.GetFiles(aloc, "*.url");
+                    var loopTo = global::System.IO.Directory.GetFiles(path, "*.url");
                     for (;
                         i < loopTo.Length;
                         i += 1)
                     {
                         var file = loopTo[i];
-                        ListBox1.Items.Add(file.Replace(aloc, "").Replace("/", "\\"));
+                        ListBox1.Items.Add(file.Replace(path, "").Replace("/", "\\"));
                     }
                 }
             }
 
-            byte itA;
-            string itB;
-            byte itB2;
-            string itC;
-            byte itC2;
-            string itC3;
+            byte level1;
+            string folder1;
+            byte level2;
+            string folder2;
+            byte level3;
+            string folder3;
 
             if (TreeView1.Nodes[0].IsExpanded)
             {
-                itA = 0;
+                level1 = 0;
                 byte loopTo1 = checked((byte)TreeView1.Nodes[0].LastNode.Index);
-                for (; itA <= loopTo1; itA = checked((byte)(itA + 1)))
+                for (; level1 <= loopTo1; level1 = checked((byte)(level1 + 1)))
                 {
-                    if (TreeView1.Nodes[0].Nodes[itA].Checked)
+                    if (TreeView1.Nodes[0].Nodes[level1].Checked)
                     {
-                        itB = TreeView1.Nodes[0].Nodes[itA].Text;
+                        folder1 = TreeView1.Nodes[0].Nodes[level1].Text;
                         int i = 0;
-                        var loopTo2 = global::System.IO.Directory.GetFiles(aloc + itB + "\\", "*.url");
+                        var loopTo2 = global::System.IO.Directory.GetFiles(path + folder1 + "\\", "*.url");
                         for (;
                             i < loopTo2.Length;
                             i += 1)
                         {
                             var file = loopTo2[i];
-                            ListBox1.Items.Add(file.Replace(aloc, "").Replace("/", "\\"));
+                            ListBox1.Items.Add(file.Replace(path, "").Replace("/", "\\"));
                         }
                     }
 
-                    if (TreeView1.Nodes[0].Nodes[itA].IsExpanded)
+                    if (TreeView1.Nodes[0].Nodes[level1].IsExpanded)
                     {
-                        itB2 = 0;
-                        byte loopTo3 = checked((byte)TreeView1.Nodes[0].Nodes[itA].LastNode.Index);
-                        for (; itB2 <= loopTo3; itB2 = checked((byte)(itB2 + 1)))
+                        level2 = 0;
+                        byte loopTo3 = checked((byte)TreeView1.Nodes[0].Nodes[level1].LastNode.Index);
+                        for (; level2 <= loopTo3; level2 = checked((byte)(level2 + 1)))
                         {
-                            if (TreeView1.Nodes[0].Nodes[itA].Nodes[itB2].Checked)
+                            if (TreeView1.Nodes[0].Nodes[level1].Nodes[level2].Checked)
                             {
-                                itC = TreeView1.Nodes[0].Nodes[itA].Text + "\\" + TreeView1.Nodes[0].Nodes[itA].Nodes[itB2].Text;
+                                folder2 = TreeView1.Nodes[0].Nodes[level1].Text + "\\" + TreeView1.Nodes[0].Nodes[level1].Nodes[level2].Text;
                                 int i = 0;
-                                var loopTo4 = global::System.IO.Directory.GetFiles(aloc + itC + "\\", "*.url");
+                                var loopTo4 = global::System.IO.Directory.GetFiles(path + folder2 + "\\", "*.url");
                                 for (;
                                     i < loopTo4.Length;
                                     i += 1)
                                 {
                                     var file = loopTo4[i];
-                                    ListBox1.Items.Add(file.Replace(aloc, "").Replace("/", "\\"));
+                                    ListBox1.Items.Add(file.Replace(path, "").Replace("/", "\\"));
                                 }
                             }
 
-                            if (TreeView1.Nodes[0].Nodes[itA].Nodes[itB2].IsExpanded)
+                            if (TreeView1.Nodes[0].Nodes[level1].Nodes[level2].IsExpanded)
                             {
-                                itC2 = 0;
-                                byte loopTo5 = checked((byte)TreeView1.Nodes[0].Nodes[itA].Nodes[itB2].LastNode.Index);
-                                for (; itC2 <= loopTo5; itC2 = checked((byte)(itC2 + 1)))
+                                level3 = 0;
+                                byte loopTo5 = checked((byte)TreeView1.Nodes[0].Nodes[level1].Nodes[level2].LastNode.Index);
+                                for (; level3 <= loopTo5; level3 = checked((byte)(level3 + 1)))
                                 {
-                                    if (TreeView1.Nodes[0].Nodes[itA].Nodes[itB2].Nodes[itC2].Checked)
+                                    if (TreeView1.Nodes[0].Nodes[level1].Nodes[level2].Nodes[level3].Checked)
                                     {
-                                        itC3 = TreeView1.Nodes[0].Nodes[itA].Text + "\\" + TreeView1.Nodes[0].Nodes[itA].Nodes[itB2].Text + "\\" + TreeView1.Nodes[0].Nodes[itA].Nodes[itB2].Nodes[itC2].Text;
+                                        folder3 = TreeView1.Nodes[0].Nodes[level1].Text + "\\" + TreeView1.Nodes[0].Nodes[level1].Nodes[level2].Text + "\\" + TreeView1.Nodes[0].Nodes[level1].Nodes[level2].Nodes[level3].Text;
                                         int i = 0;
-                                        var loopTo6 = global::System.IO.Directory.GetFiles(aloc + itC3 + "\\", "*.url");
+                                        var loopTo6 = global::System.IO.Directory.GetFiles(path + folder3 + "\\", "*.url");
                                         for (;
                                             i < loopTo6.Length;
                                             i += 1)
                                         {
                                             var file = loopTo6[i];
-                                            ListBox1.Items.Add(file.Replace(aloc, "").Replace("/", "\\"));
+                                            ListBox1.Items.Add(file.Replace(path, "").Replace("/", "\\"));
                                         }
                                     }
                                 }
@@ -598,17 +598,17 @@ namespace リンク切れカッター
             if (RadioButton1.Checked)
             {
                 TreeView1.CheckBoxes = false;
-                string aloc = TextBox1.Text + TreeView1.Nodes[0].Text + "\\";
+                string path = TextBox1.Text + TreeView1.Nodes[0].Text + "\\";
                 ListBox1.Visible = false;
                 {
                     int i = 0;
-                    var loopTo = global::System.IO.Directory.GetFiles(aloc, "*.url", global::System.IO.SearchOption.AllDirectories);
+                    var loopTo = global::System.IO.Directory.GetFiles(path, "*.url", global::System.IO.SearchOption.AllDirectories);
                     for (;
                         i < loopTo.Length;
                         i += 1)
                     {
                         var file = loopTo[i];
-                        ListBox1.Items.Add(file.Replace(aloc, "").Replace("/", "\\"));
+                        ListBox1.Items.Add(file.Replace(path, "").Replace("/", "\\"));
                     }
                 }
                 ListBox1.Visible = true;
@@ -639,20 +639,17 @@ namespace リンク切れカッター
         {
             if (CheckBox1.Checked)
             {
-                string alocB;
-                string alocA = FavoritesFolder();
-                TextBox1.Text = alocA.Substring(0, alocA.LastIndexOf("\\")) + "\\";
-                var loopTo = global::System.IO.Directory.GetDirectories(TextBox1.Text + TreeView1.Nodes[0].Text, "*", global::System.IO.SearchOption.AllDirectories);
-                foreach (var dirA in loopTo)
+                string favorites = FavoritesFolder();
+                TextBox1.Text = favorites.Substring(0, favorites.LastIndexOf("\\")) + "\\";
+                foreach (var dir in global::System.IO.Directory.GetDirectories(TextBox1.Text + TreeView1.Nodes[0].Text, "*", global::System.IO.SearchOption.AllDirectories))
                 {
-                    alocB = dirA;
-                    if (!global::System.IO.Directory.Exists(alocB))
+                    if (!global::System.IO.Directory.Exists(dir))
                         continue;
-                    var dirInfo = new global::System.IO.DirectoryInfo(alocB);
-                    long i = GetDirectorySize(dirInfo);
-                    if (i == 0L)
+                    var dirInfo = new global::System.IO.DirectoryInfo(dir);
+                    long size = GetDirectorySize(dirInfo);
+                    if (size == 0L)
                     {
-                        My.MyProject.Computer.FileSystem.DeleteDirectory(alocB, global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
+                        My.MyProject.Computer.FileSystem.DeleteDirectory(dir, global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
                     }
                 }
             }
@@ -664,13 +661,12 @@ namespace リンク切れカッター
 
         public static long GetDirectorySize(global::System.IO.DirectoryInfo dirInfo)
         {
-            long retA = 0L;
-            var loopTo = dirInfo.GetFiles();
-            foreach (var file in loopTo)
-                {
+            long size = 0L;
+            foreach (var file in dirInfo.GetFiles())
+            {
                 checked
                 {
-                    retA += file.Length;
+                    size += file.Length;
                 }
             }
 
@@ -683,11 +679,11 @@ namespace リンク切れカッター
                 var dir = dirs[i];
                 checked
                 {
-                    retA += GetDirectorySize(dir);
+                    size += GetDirectorySize(dir);
                 }
             }
 
-            return retA;
+            return size;
         }
 
         private void ListBox2_SelectedIndexChanged(object sender, global::System.EventArgs e)
@@ -717,12 +713,11 @@ namespace リンク切れカッター
                     stA = -1;
                     if (ListBox1.SelectedItem.ToString().Contains("\\"))
                     {
-                        string tempA = "\\";
-                        stA = Conversions.ToByte(NewLateBinding.LateGet(ListBox1.SelectedItem, null, "LastIndexOf", new object[] { tempA }, null, null, null));
+                        stA = Conversions.ToByte(ListBox1.SelectedItem.ToString().LastIndexOf("\\"));
                     }
-                    string alocB = checked(ListBox1.SelectedItem.ToString().Substring(stA + 1, ListBox1.SelectedItem.ToString().Length - stA - 5));
-                    TextBox2.Text = alocB;
-                    TextBox3.Text = alocB;
+                    string title = checked(ListBox1.SelectedItem.ToString().Substring(stA + 1, ListBox1.SelectedItem.ToString().Length - stA - 5));
+                    TextBox2.Text = title;
+                    TextBox3.Text = title;
                 }
             }
         }
@@ -748,14 +743,14 @@ namespace リンク切れカッター
 
         private void Button2_Click(object sender, global::System.EventArgs e)
         {
-            int i1A = ListBox1.SelectedIndex;
-            string alocA = TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + Conversions.ToString(ListBox1.SelectedItem);
-            int stName = checked(alocA.LastIndexOf("\\") + 1);
-            string alocB = alocA.Substring(0, stName) + alocA.Substring(stName).Replace(TextBox2.Text, TextBox3.Text);
-            if (global::System.IO.File.Exists(alocA))
+            int index = ListBox1.SelectedIndex;
+            string stFileBefore = TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + Conversions.ToString(ListBox1.SelectedItem);
+            int stName = checked(stFileBefore.LastIndexOf("\\") + 1);
+            string stFileAfter = stFileBefore.Substring(0, stName) + stFileBefore.Substring(stName).Replace(TextBox2.Text, TextBox3.Text);
+            if (global::System.IO.File.Exists(stFileBefore))
             {
-                My.MyProject.Computer.FileSystem.MoveFile(alocA, alocB, global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
-                ListBox1.Items[i1A] = alocB.Replace(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", "");
+                My.MyProject.Computer.FileSystem.MoveFile(stFileBefore, stFileAfter, global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
+                ListBox1.Items[index] = stFileAfter.Replace(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", "");
                 TextBox2.Text = TextBox3.Text;
             }
         }
@@ -795,8 +790,8 @@ namespace リンク切れカッター
                 GroupBox2.Enabled = false;
                 teisi.Enabled = true;
                 canceled = false;
-                string dblFirstOld;
-                string dblFirstNew;
+                string stTitleOld;
+                string stTitleNew;
                 int stFolder;
                 var loopTo = checked(ListBox1.Items.Count - 1);
                 i = 0;
@@ -808,39 +803,38 @@ namespace リンク切れカッター
                     stFolder = -1;
                     if (ListBox1.SelectedItem.ToString().Contains("\\"))
                     {
-                        string tempFoo = "\\";
-                        stFolder = Conversions.ToByte(NewLateBinding.LateGet(ListBox1.SelectedItem, null, "LastIndexOf", new object[] { tempFoo }, null, null, null));
+                        stFolder = Conversions.ToByte(ListBox1.SelectedItem.ToString().LastIndexOf("\\"));
                     }
 
-                    dblFirstOld = checked(ListBox1.SelectedItem.ToString().Substring(stFolder + 1, ListBox1.SelectedItem.ToString().Length - stFolder - 5));
+                    stTitleOld = checked(ListBox1.SelectedItem.ToString().Substring(stFolder + 1, ListBox1.SelectedItem.ToString().Length - stFolder - 5));
 
-                    dblFirstNew = dblFirstOld.Replace("<", "＜");
-                    dblFirstNew = dblFirstNew.Replace(">", "＞");
-                    dblFirstNew = dblFirstNew.Replace("*", "＊");
-                    dblFirstNew = dblFirstNew.Replace("?", "？");
-                    dblFirstNew = dblFirstNew.Replace(":", "：");
-                    dblFirstNew = dblFirstNew.Replace("|", "｜");
-                    dblFirstNew = dblFirstNew.Replace("\u00A0", "\u3000");
-                    dblFirstNew = dblFirstNew.Replace("–", "-");
-                    dblFirstNew = dblFirstNew.Replace("〜", "～");
-                    dblFirstNew = dblFirstNew.Replace("≫", "＞＞");
-                    dblFirstNew = dblFirstNew.Replace("≪", "＜＜");
-                    dblFirstNew = dblFirstNew.Replace(Label21.Text, "＜＜");
-                    dblFirstNew = dblFirstNew.Replace(Label22.Text, "＞＞");
+                    stTitleNew = stTitleOld.Replace("<", "＜");
+                    stTitleNew = stTitleNew.Replace(">", "＞");
+                    stTitleNew = stTitleNew.Replace("*", "＊");
+                    stTitleNew = stTitleNew.Replace("?", "？");
+                    stTitleNew = stTitleNew.Replace(":", "：");
+                    stTitleNew = stTitleNew.Replace("|", "｜");
+                    stTitleNew = stTitleNew.Replace("\u00A0", "\u3000");
+                    stTitleNew = stTitleNew.Replace("–", "-");
+                    stTitleNew = stTitleNew.Replace("〜", "～");
+                    stTitleNew = stTitleNew.Replace("≫", "＞＞");
+                    stTitleNew = stTitleNew.Replace("≪", "＜＜");
+                    stTitleNew = stTitleNew.Replace(Label21.Text, "＜＜");
+                    stTitleNew = stTitleNew.Replace(Label22.Text, "＞＞");
                     string stFileBefore = TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + Conversions.ToString(ListBox1.SelectedItem);
                     string stFileAfter = "";
                     int stName = checked(stFileBefore.LastIndexOf("\\") + 1);
-                    if (Conversions.ToDouble(dblFirstOld.Length) > Conversions.ToDouble(ComboBox2.Text) * 1d)
+                    if (Conversions.ToDouble(stTitleOld.Length) > Conversions.ToDouble(ComboBox2.Text) * 1d)
                     {
-                        stFileAfter = stFileBefore.Substring(0, stName) + stFileBefore.Substring(stName).Replace(dblFirstOld, dblFirstNew.Substring(0, checked((int)Math.Round(Conversions.ToDouble(ComboBox2.Text) * 1d))));
+                        stFileAfter = stFileBefore.Substring(0, stName) + stFileBefore.Substring(stName).Replace(stTitleOld, stTitleNew.Substring(0, checked((int)Math.Round(Conversions.ToDouble(ComboBox2.Text) * 1d))));
                         My.MyProject.Computer.FileSystem.MoveFile(stFileBefore, stFileAfter, global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
                         ListBox1.Items[i] = stFileAfter.Replace(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", "");
                     }
                     else
                     {
-                        if (Operators.CompareString(dblFirstOld, dblFirstNew, false) != 0)
+                        if (Operators.CompareString(stTitleOld, stTitleNew, false) != 0)
                         {
-                            stFileAfter = stFileBefore.Substring(0, stName) + stFileBefore.Substring(stName).Replace(dblFirstOld, dblFirstNew);
+                            stFileAfter = stFileBefore.Substring(0, stName) + stFileBefore.Substring(stName).Replace(stTitleOld, stTitleNew);
                             My.MyProject.Computer.FileSystem.MoveFile(stFileBefore, stFileAfter, global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
                             ListBox1.Items[i] = stFileAfter.Replace(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", "");
                         }
@@ -868,12 +862,9 @@ namespace リンク切れカッター
             {
                 global::System.IO.StreamWriter w;
                 string filename;
-                {
-                    var withBlock = SaveFileDialog1;
-                    withBlock.RestoreDirectory = true;
-                    withBlock.OverwritePrompt = true;
-                    withBlock.Filter = "テキストファイル（*.txt）|*.txt|すべてのファイル（*.*）|*.*";
-                }
+                SaveFileDialog1.RestoreDirectory = true;
+                SaveFileDialog1.OverwritePrompt = true;
+                SaveFileDialog1.Filter = "テキストファイル（*.txt）|*.txt|すべてのファイル（*.*）|*.*";
 
                 var result = SaveFileDialog1.ShowDialog();
                 if (result == DialogResult.OK)
@@ -887,17 +878,17 @@ namespace リンク切れカッター
                         i <= loopTo;
                         i += 1)
                     {
-                        byte stC;
-                        string stCfileA, stCfileB;
-                        stCfileA = Conversions.ToString(Operators.ConcatenateObject(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", ListBox2.Items[i]));
-                        var dril = new global::System.IO.StreamReader(stCfileA);
-                        dami = dril.ReadLine();
-                        while (dril.Peek() > -1 && Operators.CompareString(Strings.Left(dami, 4), "URL=", false) != 0)
-                            dami = dril.ReadLine();
-                        stC = checked(Conversions.ToByte(dami.IndexOf("=")));
-                        stCfileB = dami.Substring(stC + 1, dami.Length - stC - 1);
-                        dril.Close();
-                        w.WriteLine(stCfileB);
+                        byte num;
+                        string stFile, stUrl;
+                        stFile = Conversions.ToString(Operators.ConcatenateObject(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", ListBox2.Items[i]));
+                        var reader = new global::System.IO.StreamReader(stFile);
+                        dami = reader.ReadLine();
+                        while (reader.Peek() > -1 && Operators.CompareString(Strings.Left(dami, 4), "URL=", false) != 0)
+                            dami = reader.ReadLine();
+                        num = checked(Conversions.ToByte(dami.IndexOf("=")));
+                        stUrl = dami.Substring(num + 1, dami.Length - num - 1);
+                        reader.Close();
+                        w.WriteLine(stUrl);
                     }
 
                     w.Close();

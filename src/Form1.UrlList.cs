@@ -22,8 +22,8 @@ namespace リンク切れカッター
             chekurl.Visible = true;
             ToolStripButton2.BackColor = Color.PeachPuff;
             ToolStripButton3.BackColor = Color.GhostWhite;
-            string dami = FavoritesFolder();
-            TextBox1.Text = dami.Substring(0, dami.LastIndexOf(@"\")) + @"\";
+            string favorites = FavoritesFolder();
+            TextBox1.Text = favorites.Substring(0, favorites.LastIndexOf(@"\")) + @"\";
         }
 
         private void ToolStripButton3_Click(object sender, EventArgs e)
