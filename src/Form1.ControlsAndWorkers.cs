@@ -626,8 +626,7 @@ public partial class Form1 : Form
     {
         if (ListBox1.Items.Count == 0 | cancelA)
         {
-            Label label = Label18;
-            label.Text += "*";
+            Label18.Text += "*";
             return;
         }
         Application.DoEvents();
@@ -656,12 +655,11 @@ public partial class Form1 : Form
             lock (dataLock) ListBox1.Items.Remove(dataA[0]);
             if (ListBox1.Items.Count != 0)
             {
-                ToolStripProgressBar bar = Bar2;
-                checked { bar.Value++; }
+                checked { Bar2.Value++; }
             }
             Label4.Text = Conversions.ToString(ListBox1.Items.Count);
             Label5.Text = Conversions.ToString(ListBox2.Items.Count);
-            BackgroundWorker1.RunWorkerAsync((object)50);
+            BackgroundWorker1.RunWorkerAsync(50);
         }
     }
 

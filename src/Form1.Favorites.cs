@@ -11,7 +11,7 @@ namespace リンク切れカッター
     {
         private void BackgroundWorker2_RunWorkerCompleted(object sender, global::System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            if (Conversions.ToBoolean(Conversions.ToBoolean(ListBox1.Items.Count == 0) | cancelB))
+            if (ListBox1.Items.Count == 0 | cancelB)
             {
                 Label18.Text += "*";
                 return;
@@ -27,11 +27,11 @@ namespace リンク切れカッター
                 return;
             }
 
-            if (Conversions.ToBoolean(hanteiB) & Operators.CompareString(Conversions.ToString(dataB[2]), "404", false) == 0)
+            if (hanteiB & Operators.CompareString(dataB[2], "404", false) == 0)
             {
                 if (RadioButton4.Checked)
                 {
-                    My.MyProject.Computer.FileSystem.DeleteFile(TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + Conversions.ToString(dataB[0]), global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
+                    My.MyProject.Computer.FileSystem.DeleteFile(TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + dataB[0], global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
                 }
                 else
                 {
@@ -72,7 +72,7 @@ namespace リンク切れカッター
                 int num = 0;
                 do
                 {
-                    if (Conversions.ToBoolean(ListBox1.Items.Count > num))
+                    if (ListBox1.Items.Count > num)
                     {
                     }
                     else
@@ -115,7 +115,7 @@ namespace リンク切れカッター
             startIndex = checked((byte)text.IndexOf("="));
             checked { dataC[1] = text.Substring(startIndex + 1, text.Length - startIndex - 1); }
 
-            global::System.Net.HttpWebRequest httpWebRequest = (global::System.Net.HttpWebRequest)global::System.Net.WebRequest.Create(Conversions.ToString(dataC[1]));
+            global::System.Net.HttpWebRequest httpWebRequest = (global::System.Net.HttpWebRequest)global::System.Net.WebRequest.Create(dataC[1]);
             global::System.Net.HttpWebResponse response = null;
             try
             {
@@ -149,7 +149,7 @@ namespace リンク切れカッター
 
         private void BackgroundWorker3_RunWorkerCompleted(object sender, global::System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            if (Conversions.ToBoolean(Conversions.ToBoolean(ListBox1.Items.Count == 0) | cancelC))
+            if (ListBox1.Items.Count == 0 | cancelC)
             {
                 Label18.Text += "*";
                 return;
@@ -165,11 +165,11 @@ namespace リンク切れカッター
                 return;
             }
 
-            if (Conversions.ToBoolean(hanteiC) & Operators.CompareString(Conversions.ToString(dataC[2]), "404", false) == 0)
+            if (hanteiC & Operators.CompareString(dataC[2], "404", false) == 0)
             {
                 if (RadioButton4.Checked)
                 {
-                    My.MyProject.Computer.FileSystem.DeleteFile(TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + Conversions.ToString(dataC[0]), global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
+                    My.MyProject.Computer.FileSystem.DeleteFile(TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + dataC[0], global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
                 }
                 else
                 {
@@ -266,8 +266,8 @@ namespace リンク切れカッター
         {
             MaximumSize = MinimumSize;
 
-            if (!global::System.IO.Directory.Exists(Conversions.ToString(DefDir)))
-                global::System.IO.Directory.CreateDirectory(Conversions.ToString(DefDir));
+            if (!global::System.IO.Directory.Exists(DefDir))
+                global::System.IO.Directory.CreateDirectory(DefDir);
 
             if (ToolStripButton2.BackColor == Color.PeachPuff)
             {
@@ -499,7 +499,7 @@ namespace リンク切れカッター
                     i += 1)
                 {
                     My.MyProject.Computer.FileSystem.DeleteFile(Conversions.ToString(Operators.ConcatenateObject(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", ListBox2.SelectedItem)), global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
-                    ListBox2.Items.Remove(RuntimeHelpers.GetObjectValue(ListBox2.SelectedItem));
+                    ListBox2.Items.Remove(ListBox2.SelectedItem);
                     Bar2.Value = checked(Bar2.Value + 1);
                     Label5.Text = Conversions.ToString(ListBox2.Items.Count);
                     Application.DoEvents();
@@ -688,7 +688,7 @@ namespace リンク切れカッター
 
         private void ListBox2_SelectedIndexChanged(object sender, global::System.EventArgs e)
         {
-            if (Strings.Len(RuntimeHelpers.GetObjectValue(ListBox2.SelectedItem)) == 0)
+            if (Strings.Len(ListBox2.SelectedItem) == 0)
             {
                 Button6.Enabled = false;
             }
@@ -703,7 +703,7 @@ namespace リンク切れカッター
             if (GroupBox2.Enabled)
             {
                 int stA;
-                if (Strings.Len(RuntimeHelpers.GetObjectValue(ListBox1.SelectedItem)) == 0)
+                if (Strings.Len(ListBox1.SelectedItem) == 0)
                 {
                     TextBox2.Text = "";
                     TextBox3.Text = "";
@@ -757,7 +757,7 @@ namespace リンク切れカッター
 
         private void ComboBox2_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
         {
-            if (Conversions.ToBoolean(Conversions.ToBoolean(e.KeyChar < '0') | Conversions.ToBoolean(e.KeyChar > '9')) & Operators.CompareString(Conversions.ToString(e.KeyChar), "\b", false) != 0)
+            if ((e.KeyChar < '0' | e.KeyChar > '9') & e.KeyChar != '\b')
             {
                 e.Handled = true;
             }
@@ -769,7 +769,7 @@ namespace リンク切れカッター
                 return;
             if (ListBox1.Items.Count != 0)
             {
-                if (Conversions.ToDouble(ComboBox2.Text) * 1d > 14d)
+                if (Conversions.ToDouble(ComboBox2.Text) > 14d)
                 {
                     Button4.Enabled = true;
                 }
@@ -824,9 +824,9 @@ namespace リンク切れカッター
                     string stFileBefore = TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + Conversions.ToString(ListBox1.SelectedItem);
                     string stFileAfter = "";
                     int stName = checked(stFileBefore.LastIndexOf("\\") + 1);
-                    if (Conversions.ToDouble(stTitleOld.Length) > Conversions.ToDouble(ComboBox2.Text) * 1d)
+                    if (stTitleOld.Length > Conversions.ToDouble(ComboBox2.Text))
                     {
-                        stFileAfter = stFileBefore.Substring(0, stName) + stFileBefore.Substring(stName).Replace(stTitleOld, stTitleNew.Substring(0, checked((int)Math.Round(Conversions.ToDouble(ComboBox2.Text) * 1d))));
+                        stFileAfter = stFileBefore.Substring(0, stName) + stFileBefore.Substring(stName).Replace(stTitleOld, stTitleNew.Substring(0, checked((int)Math.Round(Conversions.ToDouble(ComboBox2.Text)))));
                         My.MyProject.Computer.FileSystem.MoveFile(stFileBefore, stFileAfter, global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
                         ListBox1.Items[i] = stFileAfter.Replace(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", "");
                     }

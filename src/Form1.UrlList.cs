@@ -209,7 +209,7 @@ namespace リンク切れカッター
 
         private void Button9_Click(object sender, EventArgs e)
         {
-            if ((Conversions.ToDouble(list1.Text) * 1) > 0)
+            if (Conversions.ToDouble(list1.Text) > 0)
             {
                 // SaveFileDialogクラスのインスタンスを作成
                 var sfd = this.SaveFileDialog1;
@@ -243,7 +243,7 @@ namespace リンク切れカッター
 
         private void Button10_Click(object sender, EventArgs e)
         {
-            if ((Conversions.ToDouble(list2.Text) * 1) > 0)
+            if (Conversions.ToDouble(list2.Text) > 0)
             {
                 // SaveFileDialogクラスのインスタンスを作成
                 var sfd = this.SaveFileDialog1;
@@ -311,7 +311,7 @@ namespace リンク切れカッター
         {
             if (ListBox3.SelectedItems.Count != 0)
             {
-                Bar2.Maximum = (ListBox3.Items.Count);
+                Bar2.Maximum = ListBox3.Items.Count;
                 Bar2.Value = 0;
                 this.Cursor = Cursors.WaitCursor;
                 teisi.Enabled = true;
@@ -586,7 +586,7 @@ namespace リンク切れカッター
             }
             finally
             {
-                if ((response != null))
+                if (response != null)
                 {
                     response.Close();
                     hanteiA = false;
@@ -681,7 +681,7 @@ namespace リンク切れカッター
             }
             finally
             {
-                if ((response != null))
+                if (response != null)
                 {
                     response.Close();
                     hanteiB = false;
@@ -775,7 +775,7 @@ namespace リンク切れカッター
             }
             finally
             {
-                if ((response != null))
+                if (response != null)
                 {
                     response.Close();
                     hanteiC = false;
