@@ -7,9 +7,9 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace リンク切れカッター
 {
-    public partial class Form1 : global::System.Windows.Forms.Form
+    public partial class Form1 : System.Windows.Forms.Form
     {
-        private void BackgroundWorker2_RunWorkerCompleted(object sender, global::System.ComponentModel.RunWorkerCompletedEventArgs e)
+        private void BackgroundWorker2_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             if (ListBox1.Items.Count == 0 | cancelB)
             {
@@ -31,7 +31,7 @@ namespace リンク切れカッター
             {
                 if (RadioButton4.Checked)
                 {
-                    My.MyProject.Computer.FileSystem.DeleteFile(TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + dataB[0], global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
+                    My.MyProject.Computer.FileSystem.DeleteFile(TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + dataB[0], Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
                 }
                 else
                 {
@@ -52,9 +52,9 @@ namespace リンク切れカッター
             }
         }
 
-        private void BackgroundWorker3_DoWork(object sender, global::System.ComponentModel.DoWorkEventArgs e)
+        private void BackgroundWorker3_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            global::System.Net.WebRequest.DefaultWebProxy = null;
+            System.Net.WebRequest.DefaultWebProxy = null;
 
             if (ListBox1.Items.Count == 0)
             {
@@ -115,21 +115,21 @@ namespace リンク切れカッター
             startIndex = checked((byte)text.IndexOf("="));
             checked { dataC[1] = text.Substring(startIndex + 1, text.Length - startIndex - 1); }
 
-            global::System.Net.HttpWebRequest httpWebRequest = (global::System.Net.HttpWebRequest)global::System.Net.WebRequest.Create(dataC[1]);
-            global::System.Net.HttpWebResponse response = null;
+            System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(dataC[1]);
+            System.Net.HttpWebResponse response = null;
             try
             {
-                response = (global::System.Net.HttpWebResponse)httpWebRequest.GetResponse();
+                response = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
                 hanteiC = false;
             }
-            catch (global::System.Net.WebException ex)
+            catch (System.Net.WebException ex)
             {
                 if (response is null)
                 {
                     hanteiC = true;
-                    if (ex.Status == global::System.Net.WebExceptionStatus.ProtocolError)
+                    if (ex.Status == System.Net.WebExceptionStatus.ProtocolError)
                     {
-                        global::System.Net.HttpWebResponse errorResp = (global::System.Net.HttpWebResponse)ex.Response;
+                        System.Net.HttpWebResponse errorResp = (System.Net.HttpWebResponse)ex.Response;
                         dataC[2] = Conversions.ToString((int)errorResp.StatusCode);
                         errorResp.Close();
                     }
@@ -147,7 +147,7 @@ namespace リンク切れカッター
             BackgroundWorker3.CancelAsync();
         }
 
-        private void BackgroundWorker3_RunWorkerCompleted(object sender, global::System.ComponentModel.RunWorkerCompletedEventArgs e)
+        private void BackgroundWorker3_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             if (ListBox1.Items.Count == 0 | cancelC)
             {
@@ -169,7 +169,7 @@ namespace リンク切れカッター
             {
                 if (RadioButton4.Checked)
                 {
-                    My.MyProject.Computer.FileSystem.DeleteFile(TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + dataC[0], global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
+                    My.MyProject.Computer.FileSystem.DeleteFile(TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + dataC[0], Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
                 }
                 else
                 {
@@ -190,9 +190,9 @@ namespace リンク切れカッター
             }
         }
 
-        private void Button1_Click(object sender, global::System.EventArgs e)
+        private void Button1_Click(object sender, System.EventArgs e)
         {
-            global::System.Net.WebRequest.DefaultWebProxy = null;
+            System.Net.WebRequest.DefaultWebProxy = null;
 
             Bar2.Maximum = ListBox1.Items.Count;
             Bar2.Value = 0;
@@ -217,7 +217,7 @@ namespace リンク切れカッター
             BackgroundWorker3.RunWorkerAsync(50);
         }
 
-        private void Label18_TextChanged(object sender, global::System.EventArgs e)
+        private void Label18_TextChanged(object sender, System.EventArgs e)
         {
             if (Operators.CompareString(Label18.Text, "****", false) == 0)
             {
@@ -245,7 +245,7 @@ namespace リンク切れカッター
                 chekurl.Text = "";
                 teisi.Enabled = false;
                 Cursor = Cursors.Default;
-                global::System.Media.SystemSounds.Asterisk.Play();
+                System.Media.SystemSounds.Asterisk.Play();
                 if (RadioButton6.Checked)
                 {
                     Close();
@@ -253,21 +253,21 @@ namespace リンク切れカッター
 
                 if (RadioButton5.Checked)
                 {
-                    global::System.Diagnostics.Process p;
-                    global::System.Diagnostics.ProcessStartInfo info = new global::System.Diagnostics.ProcessStartInfo();
+                    System.Diagnostics.Process p;
+                    System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo();
                     info.FileName = "shutdown.exe";
                     info.Arguments = "-s";
-                    p = global::System.Diagnostics.Process.Start(info);
+                    p = System.Diagnostics.Process.Start(info);
                 }
             }
         }
 
-        private void Form1_Load(object sender, global::System.EventArgs e)
+        private void Form1_Load(object sender, System.EventArgs e)
         {
             MaximumSize = MinimumSize;
 
-            if (!global::System.IO.Directory.Exists(DefDir))
-                global::System.IO.Directory.CreateDirectory(DefDir);
+            if (!System.IO.Directory.Exists(DefDir))
+                System.IO.Directory.CreateDirectory(DefDir);
 
             if (ToolStripButton2.BackColor == Color.PeachPuff)
             {
@@ -277,7 +277,7 @@ namespace リンク切れカッター
                 TextBox1.Text = favorites.Substring(0, favorites.LastIndexOf("\\")) + "\\";
 
                 string path = TextBox1.Text + TreeView1.Nodes[0].Name;
-                var dirInfo = new global::System.IO.DirectoryInfo(path);
+                var dirInfo = new System.IO.DirectoryInfo(path);
                 var directories = dirInfo.GetDirectories();
                 {
                     int i = 0;
@@ -298,9 +298,9 @@ namespace リンク切れカッター
                 ToolStripButton1.Visible = true;
             }
 
-            if (global::System.IO.File.Exists(settxt))
+            if (System.IO.File.Exists(settxt))
             {
-                var reader = new global::System.IO.StreamReader(settxt, global::System.Text.Encoding.GetEncoding(65001));
+                var reader = new System.IO.StreamReader(settxt, System.Text.Encoding.GetEncoding(65001));
                 ComboBox2.Text = reader.ReadLine();
                 reader.Close();
             }
@@ -313,16 +313,16 @@ namespace リンク切れカッター
         //お気に入りフォルダ（無い環境ではホームのFavorites）
         private static string FavoritesFolder()
         {
-            string folder = Environment.GetFolderPath(global::System.Environment.SpecialFolder.Favorites);
+            string folder = Environment.GetFolderPath(System.Environment.SpecialFolder.Favorites);
             if (folder.Length == 0)
-                folder = Environment.GetFolderPath(global::System.Environment.SpecialFolder.UserProfile) + "\\Favorites";
+                folder = Environment.GetFolderPath(System.Environment.SpecialFolder.UserProfile) + "\\Favorites";
             return folder;
         }
 
-        private void TreeView1_AfterSelect(object sender, global::System.Windows.Forms.TreeViewEventArgs e)
+        private void TreeView1_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
         {
             string path = TextBox1.Text;
-            var dirInfo = new global::System.IO.DirectoryInfo(path + e.Node.FullPath + "\\");
+            var dirInfo = new System.IO.DirectoryInfo(path + e.Node.FullPath + "\\");
             var directories = dirInfo.GetDirectories();
             {
                 int i = 0;
@@ -341,7 +341,7 @@ namespace リンク切れカッター
             TreeView1.SelectedNode.Expand();
         }
 
-        private void TreeView1_AfterCheck(object sender, global::System.Windows.Forms.TreeViewEventArgs e)
+        private void TreeView1_AfterCheck(object sender, System.Windows.Forms.TreeViewEventArgs e)
         {
             if (Operators.CompareString(test.Text, "*", false) == 0)
                 return;
@@ -356,7 +356,7 @@ namespace リンク切れカッター
             {
                 {
                     int i = 0;
-                    var loopTo = global::System.IO.Directory.GetFiles(path, "*.url");
+                    var loopTo = System.IO.Directory.GetFiles(path, "*.url");
                     for (;
                         i < loopTo.Length;
                         i += 1)
@@ -384,7 +384,7 @@ namespace リンク切れカッター
                     {
                         folder1 = TreeView1.Nodes[0].Nodes[level1].Text;
                         int i = 0;
-                        var loopTo2 = global::System.IO.Directory.GetFiles(path + folder1 + "\\", "*.url");
+                        var loopTo2 = System.IO.Directory.GetFiles(path + folder1 + "\\", "*.url");
                         for (;
                             i < loopTo2.Length;
                             i += 1)
@@ -404,7 +404,7 @@ namespace リンク切れカッター
                             {
                                 folder2 = TreeView1.Nodes[0].Nodes[level1].Text + "\\" + TreeView1.Nodes[0].Nodes[level1].Nodes[level2].Text;
                                 int i = 0;
-                                var loopTo4 = global::System.IO.Directory.GetFiles(path + folder2 + "\\", "*.url");
+                                var loopTo4 = System.IO.Directory.GetFiles(path + folder2 + "\\", "*.url");
                                 for (;
                                     i < loopTo4.Length;
                                     i += 1)
@@ -424,7 +424,7 @@ namespace リンク切れカッター
                                     {
                                         folder3 = TreeView1.Nodes[0].Nodes[level1].Text + "\\" + TreeView1.Nodes[0].Nodes[level1].Nodes[level2].Text + "\\" + TreeView1.Nodes[0].Nodes[level1].Nodes[level2].Nodes[level3].Text;
                                         int i = 0;
-                                        var loopTo6 = global::System.IO.Directory.GetFiles(path + folder3 + "\\", "*.url");
+                                        var loopTo6 = System.IO.Directory.GetFiles(path + folder3 + "\\", "*.url");
                                         for (;
                                             i < loopTo6.Length;
                                             i += 1)
@@ -456,7 +456,7 @@ namespace リンク切れカッター
             Cursor = Cursors.Default;
         }
 
-        private void Button3_Click(object sender, global::System.EventArgs e)
+        private void Button3_Click(object sender, System.EventArgs e)
         {
             var loopTo = checked(ListBox2.Items.Count - 1);
             i = 0;
@@ -468,12 +468,12 @@ namespace リンク切れカッター
             }
         }
 
-        private void Button5_Click(object sender, global::System.EventArgs e)
+        private void Button5_Click(object sender, System.EventArgs e)
         {
             ListBox2.SelectedItem = null;
         }
 
-        private void Button6_Click(object sender, global::System.EventArgs e)
+        private void Button6_Click(object sender, System.EventArgs e)
         {
             if (MessageBox.Show("ショートカットを削除しますか？", "選択", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
@@ -498,7 +498,7 @@ namespace リンク切れカッター
                     i <= loopTo;
                     i += 1)
                 {
-                    My.MyProject.Computer.FileSystem.DeleteFile(Conversions.ToString(Operators.ConcatenateObject(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", ListBox2.SelectedItem)), global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
+                    My.MyProject.Computer.FileSystem.DeleteFile(Conversions.ToString(Operators.ConcatenateObject(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", ListBox2.SelectedItem)), Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
                     ListBox2.Items.Remove(ListBox2.SelectedItem);
                     Bar2.Value = checked(Bar2.Value + 1);
                     Label5.Text = Conversions.ToString(ListBox2.Items.Count);
@@ -529,7 +529,7 @@ namespace リンク切れカッター
             }
         }
 
-        private void Button18_Click(object sender, global::System.EventArgs e)
+        private void Button18_Click(object sender, System.EventArgs e)
         {
             if (FolderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
@@ -552,7 +552,7 @@ namespace リンク切れカッター
                 ListBox2.SelectedItems.CopyTo(stFiles, 0);
                 foreach (var stFile in stFiles)
                 {
-                    My.MyProject.Computer.FileSystem.MoveFile(TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + stFile, FolderBrowserDialog1.SelectedPath + "\\" + stFile.Substring(checked(stFile.LastIndexOf("\\") + 1)), global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
+                    My.MyProject.Computer.FileSystem.MoveFile(TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + stFile, FolderBrowserDialog1.SelectedPath + "\\" + stFile.Substring(checked(stFile.LastIndexOf("\\") + 1)), Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
                     ListBox2.Items.Remove(stFile);
                     Bar2.Value = checked(Bar2.Value + 1);
                     Label5.Text = Conversions.ToString(ListBox2.Items.Count);
@@ -583,12 +583,12 @@ namespace リンク切れカッター
             }
         }
 
-        private void teisi_Click(object sender, global::System.EventArgs e)
+        private void teisi_Click(object sender, System.EventArgs e)
         {
             canceled = true;
         }
 
-        private void RadioButton2_CheckedChanged(object sender, global::System.EventArgs e)
+        private void RadioButton2_CheckedChanged(object sender, System.EventArgs e)
         {
             test.Text = "*";
             TextBox2.Text = "";
@@ -602,7 +602,7 @@ namespace リンク切れカッター
                 ListBox1.Visible = false;
                 {
                     int i = 0;
-                    var loopTo = global::System.IO.Directory.GetFiles(path, "*.url", global::System.IO.SearchOption.AllDirectories);
+                    var loopTo = System.IO.Directory.GetFiles(path, "*.url", System.IO.SearchOption.AllDirectories);
                     for (;
                         i < loopTo.Length;
                         i += 1)
@@ -635,31 +635,31 @@ namespace リンク切れカッター
             Cursor = Cursors.Default;
         }
 
-        private void Form1_FormClosed(object sender, global::System.Windows.Forms.FormClosedEventArgs e)
+        private void Form1_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
             if (CheckBox1.Checked)
             {
                 string favorites = FavoritesFolder();
                 TextBox1.Text = favorites.Substring(0, favorites.LastIndexOf("\\")) + "\\";
-                foreach (var dir in global::System.IO.Directory.GetDirectories(TextBox1.Text + TreeView1.Nodes[0].Text, "*", global::System.IO.SearchOption.AllDirectories))
+                foreach (var dir in System.IO.Directory.GetDirectories(TextBox1.Text + TreeView1.Nodes[0].Text, "*", System.IO.SearchOption.AllDirectories))
                 {
-                    if (!global::System.IO.Directory.Exists(dir))
+                    if (!System.IO.Directory.Exists(dir))
                         continue;
-                    var dirInfo = new global::System.IO.DirectoryInfo(dir);
+                    var dirInfo = new System.IO.DirectoryInfo(dir);
                     long size = GetDirectorySize(dirInfo);
                     if (size == 0L)
                     {
-                        My.MyProject.Computer.FileSystem.DeleteDirectory(dir, global::Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, global::Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
+                        My.MyProject.Computer.FileSystem.DeleteDirectory(dir, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
                     }
                 }
             }
 
-            var writer = new global::System.IO.StreamWriter(settxt, false, global::System.Text.Encoding.GetEncoding(65001));
+            var writer = new System.IO.StreamWriter(settxt, false, System.Text.Encoding.GetEncoding(65001));
             writer.WriteLine(ComboBox2.Text);
             writer.Close();
         }
 
-        public static long GetDirectorySize(global::System.IO.DirectoryInfo dirInfo)
+        public static long GetDirectorySize(System.IO.DirectoryInfo dirInfo)
         {
             long size = 0L;
             foreach (var file in dirInfo.GetFiles())
@@ -686,7 +686,7 @@ namespace リンク切れカッター
             return size;
         }
 
-        private void ListBox2_SelectedIndexChanged(object sender, global::System.EventArgs e)
+        private void ListBox2_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             if (Strings.Len(ListBox2.SelectedItem) == 0)
             {
@@ -698,7 +698,7 @@ namespace リンク切れカッター
             }
         }
 
-        private void ListBox1_SelectedIndexChanged(object sender, global::System.EventArgs e)
+        private void ListBox1_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             if (GroupBox2.Enabled)
             {
@@ -722,7 +722,7 @@ namespace リンク切れカッター
             }
         }
 
-        private void TextBox3_TextChanged(object sender, global::System.EventArgs e)
+        private void TextBox3_TextChanged(object sender, System.EventArgs e)
         {
             if (TextBox3.Text.Length < 3)
             {
@@ -731,7 +731,7 @@ namespace リンク切れカッター
             }
 
             char[] invalidChars;
-            invalidChars = global::System.IO.Path.GetInvalidFileNameChars();
+            invalidChars = System.IO.Path.GetInvalidFileNameChars();
             if (TextBox3.Text.IndexOfAny(invalidChars) >= 0)
             {
                 Button2.Enabled = false;
@@ -741,21 +741,21 @@ namespace リンク切れカッター
             Button2.Enabled = true;
         }
 
-        private void Button2_Click(object sender, global::System.EventArgs e)
+        private void Button2_Click(object sender, System.EventArgs e)
         {
             int index = ListBox1.SelectedIndex;
             string stFileBefore = TextBox1.Text + TreeView1.Nodes[0].Text + "\\" + Conversions.ToString(ListBox1.SelectedItem);
             int stName = checked(stFileBefore.LastIndexOf("\\") + 1);
             string stFileAfter = stFileBefore.Substring(0, stName) + stFileBefore.Substring(stName).Replace(TextBox2.Text, TextBox3.Text);
-            if (global::System.IO.File.Exists(stFileBefore))
+            if (System.IO.File.Exists(stFileBefore))
             {
-                My.MyProject.Computer.FileSystem.MoveFile(stFileBefore, stFileAfter, global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
+                My.MyProject.Computer.FileSystem.MoveFile(stFileBefore, stFileAfter, Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
                 ListBox1.Items[index] = stFileAfter.Replace(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", "");
                 TextBox2.Text = TextBox3.Text;
             }
         }
 
-        private void ComboBox2_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        private void ComboBox2_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             if ((e.KeyChar < '0' | e.KeyChar > '9') & e.KeyChar != '\b')
             {
@@ -763,7 +763,7 @@ namespace リンク切れカッター
             }
         }
 
-        private void ComboBox2_SelectedIndexChanged(object sender, global::System.EventArgs e)
+        private void ComboBox2_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             if (Strings.Len(ComboBox2.Text) == 0)
                 return;
@@ -780,7 +780,7 @@ namespace リンク切れカッター
             }
         }
 
-        private void Button4_Click(object sender, global::System.EventArgs e)
+        private void Button4_Click(object sender, System.EventArgs e)
         {
             if (MessageBox.Show(ComboBox2.Text + "文字でタイトルカットしますか？", "選択", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
@@ -827,7 +827,7 @@ namespace リンク切れカッター
                     if (stTitleOld.Length > Conversions.ToDouble(ComboBox2.Text))
                     {
                         stFileAfter = stFileBefore.Substring(0, stName) + stFileBefore.Substring(stName).Replace(stTitleOld, stTitleNew.Substring(0, checked((int)Math.Round(Conversions.ToDouble(ComboBox2.Text)))));
-                        My.MyProject.Computer.FileSystem.MoveFile(stFileBefore, stFileAfter, global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
+                        My.MyProject.Computer.FileSystem.MoveFile(stFileBefore, stFileAfter, Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
                         ListBox1.Items[i] = stFileAfter.Replace(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", "");
                     }
                     else
@@ -835,7 +835,7 @@ namespace リンク切れカッター
                         if (Operators.CompareString(stTitleOld, stTitleNew, false) != 0)
                         {
                             stFileAfter = stFileBefore.Substring(0, stName) + stFileBefore.Substring(stName).Replace(stTitleOld, stTitleNew);
-                            My.MyProject.Computer.FileSystem.MoveFile(stFileBefore, stFileAfter, global::Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, global::Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
+                            My.MyProject.Computer.FileSystem.MoveFile(stFileBefore, stFileAfter, Microsoft.VisualBasic.FileIO.UIOption.AllDialogs, Microsoft.VisualBasic.FileIO.UICancelOption.DoNothing);
                             ListBox1.Items[i] = stFileAfter.Replace(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", "");
                         }
                     }
@@ -856,11 +856,11 @@ namespace リンク切れカッター
             }
         }
 
-        private void Button7_Click(object sender, global::System.EventArgs e)
+        private void Button7_Click(object sender, System.EventArgs e)
         {
             if (ListBox2.Items.Count != 0)
             {
-                global::System.IO.StreamWriter w;
+                System.IO.StreamWriter w;
                 string filename;
                 SaveFileDialog1.RestoreDirectory = true;
                 SaveFileDialog1.OverwritePrompt = true;
@@ -869,8 +869,8 @@ namespace リンク切れカッター
                 var result = SaveFileDialog1.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    filename = global::System.IO.Path.GetFullPath(SaveFileDialog1.FileName);
-                    w = global::System.IO.File.CreateText(filename);
+                    filename = System.IO.Path.GetFullPath(SaveFileDialog1.FileName);
+                    w = System.IO.File.CreateText(filename);
 
                     var loopTo = checked(ListBox2.Items.Count - 1);
                     i = 0;
@@ -881,7 +881,7 @@ namespace リンク切れカッター
                         byte num;
                         string stFile, stUrl;
                         stFile = Conversions.ToString(Operators.ConcatenateObject(TextBox1.Text + TreeView1.Nodes[0].Text + "\\", ListBox2.Items[i]));
-                        var reader = new global::System.IO.StreamReader(stFile);
+                        var reader = new System.IO.StreamReader(stFile);
                         dami = reader.ReadLine();
                         while (reader.Peek() > -1 && Operators.CompareString(Strings.Left(dami, 4), "URL=", false) != 0)
                             dami = reader.ReadLine();
