@@ -747,7 +747,7 @@ public partial class Form1 : Form
 
     private void BackgroundWorker7_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
     {
-        System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(settxt, false, System.Text.Encoding.GetEncoding(65001));
+        System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(settxt, false, System.Text.Encoding.UTF8);
         streamWriter.WriteLine(ComboBox2.Text);
         streamWriter.Close();
     }

@@ -300,7 +300,7 @@ namespace リンク切れカッター
 
             if (System.IO.File.Exists(settxt))
             {
-                var reader = new System.IO.StreamReader(settxt, System.Text.Encoding.GetEncoding(65001));
+                var reader = new System.IO.StreamReader(settxt, System.Text.Encoding.UTF8);
                 ComboBox2.Text = reader.ReadLine();
                 reader.Close();
             }
@@ -654,7 +654,7 @@ namespace リンク切れカッター
                 }
             }
 
-            var writer = new System.IO.StreamWriter(settxt, false, System.Text.Encoding.GetEncoding(65001));
+            var writer = new System.IO.StreamWriter(settxt, false, System.Text.Encoding.UTF8);
             writer.WriteLine(ComboBox2.Text);
             writer.Close();
         }
