@@ -44,7 +44,7 @@ namespace リンク切れカッター
                 lock (dataLock) ListBox1.Items.Remove(dataB[0]);
                 if (ListBox1.Items.Count != 0)
                 {
-                Bar2.Value = checked(Bar2.Value + 1);
+                    Bar2.Value = checked(Bar2.Value + 1);
                 }
                 Label4.Text = Conversions.ToString(ListBox1.Items.Count);
                 Label5.Text = Conversions.ToString(ListBox2.Items.Count);
@@ -72,10 +72,7 @@ namespace リンク切れカッター
                 int num = 0;
                 do
                 {
-                    if (ListBox1.Items.Count > num)
-                    {
-                    }
-                    else
+                    if (ListBox1.Items.Count <= num)
                     {
                         break;
                     }
@@ -182,7 +179,7 @@ namespace リンク切れカッター
                 lock (dataLock) ListBox1.Items.Remove(dataC[0]);
                 if (ListBox1.Items.Count != 0)
                 {
-                Bar2.Value = checked(Bar2.Value + 1);
+                    Bar2.Value = checked(Bar2.Value + 1);
                 }
                 Label4.Text = Conversions.ToString(ListBox1.Items.Count);
                 Label5.Text = Conversions.ToString(ListBox2.Items.Count);
