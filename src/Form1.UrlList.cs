@@ -390,7 +390,7 @@ namespace リンク切れカッター
             if (ListBox1.Items.Count > indexNum + topIndex && Strings.Len(ListBox1.Items[indexNum + topIndex]) != 0)
             {
                 string url = Conversions.ToString(Operators.ConcatenateObject(TextBox1.Text + TreeView1.Nodes[0].Text + @"\", ListBox1.Items[indexNum + topIndex]));
-                //netファイルを開いて二行目を取得
+                //netファイルを開いてURL=の行を取得
                 System.IO.StreamReader sr = new System.IO.StreamReader(url);
                 dami = sr.ReadLine();
                 while (sr.Peek() > -1 && Operators.CompareString(Strings.Left(dami, 4), "URL=", false) != 0)
