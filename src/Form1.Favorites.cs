@@ -250,11 +250,10 @@ namespace リンク切れカッター
 
                 if (RadioButton5.Checked)
                 {
-                    System.Diagnostics.Process p;
                     System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo();
                     info.FileName = "shutdown.exe";
                     info.Arguments = "-s";
-                    p = System.Diagnostics.Process.Start(info);
+                    System.Diagnostics.Process.Start(info);
                 }
             }
         }
@@ -310,9 +309,9 @@ namespace リンク切れカッター
         //お気に入りフォルダ（無い環境ではホームのFavorites）
         private static string FavoritesFolder()
         {
-            string folder = Environment.GetFolderPath(System.Environment.SpecialFolder.Favorites);
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.Favorites);
             if (folder.Length == 0)
-                folder = Environment.GetFolderPath(System.Environment.SpecialFolder.UserProfile) + "\\Favorites";
+                folder = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + "\\Favorites";
             return folder;
         }
 
